@@ -1,0 +1,87 @@
+using System;
+using Auction.Domain;
+using _67KorpusObjects;
+using System.Runtime.CompilerServices;
+
+namespace Auction.Auction67
+{
+    /// <summary>
+    /// Status texts for auction 67; most are fixed strings and ignore the base wording.
+    /// </summary>
+    public class ShortMessages67 : LotMessages
+    {
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgNothing()
+        {
+            return "Заявок нет.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgBidRolledBack()
+        {
+            return "Заявка по лоту отклонена.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgMinimalStepValueReached()
+        {
+            return "ДОСТИГНУТ МИНИМАЛЬНЫЙ ШАГ РОСТА.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgLotTradeCanceled()
+        {
+            return "Торги по лоту сняты.";
+        }
+        /// <summary>
+        /// The base text is used as a format string: {0} receives the wording for the direction of
+        /// the change and {1} receives ИзменениеШагаРоста scaled by 0.001, for example 25 becomes
+        /// 0.025.
+        /// </summary>
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgStepValueChanged()
+        {
+            // Only a value strictly above zero counts as an increase; zero gets the "step reduced"
+            // wording.
+            return String.Format(base.GetMsgStepValueChanged(), Lot.ИзменениеШагаРоста > 0 ? "ИЗМЕНЕНЫ УСЛОВИЯ ТОРГОВ - рост увеличен. Предлагайте цену на прежних условиях." : "ИЗМЕНЕНЫ УСЛОВИЯ ТОРГОВ - шаг снижен!", Lot.ИзменениеШагаРоста * 0.001m);
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgOfferToArendator()
+        {
+            return "ПРЕДЛАГАЕМАЯ ВАМИ СУММА ИНВЕСТИЦИЙ ОТПРАВЛЕНА АРЕНДАТОРУ. ДОЖДИТЕСЬ ОТВЕТА АРЕНДАТОРА!";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgPriceNotAcceptedByArendator()
+        {
+            return "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ НЕ ПРИНЯТА АРЕНДАТОРОМ.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgPriceAcceptedByArendator()
+        {
+            return "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ ПРИНЯТА АРЕНДАТОРОМ.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgPriceNotAccepted()
+        {
+            return "ПРЕДЛОЖЕННАЯ СУММА ЗА ЛОТ МЕНЬШЕ ЗАПУЩЕННОЙ.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgPriceAccepted()
+        {
+            return "ВНИМАНИЕ! ВЫ ПРЕДЛАГАЕТЕ ПОЛЕЗНЫЕ ИНВЕСТИЦИИ";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgNewPriceAnnounced()
+        {
+           return "АУКЦИОН БУДЕТ ПРОДОЛЖЕН РЕЖИМЕ ОЖИДАНИЯ ЦЕНЫ АРЕНДАТОРА.";
+        }
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgLotTradeFinished()
+        {
+            return "ТОРГОВ ЗАВЕРШЕН.";
+        }
+
+        [MethodImpl (MethodImplOptions.NoInlining)]
+        protected override string GetMsgLotTradeBegan()
+        {
+            return "ТОРГИ ОБЪЯВЛЕНЫ";
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Runtime.CompilerServices;
+using CommonUtils;
+
+namespace Auction.Auction808
+{
+    /// <summary>
+    /// Only the price results and the trade start and finish are overridden. Every other message
+    /// comes from ShortMessages808.
+    /// </summary>
+    public class ShortMessages808A : ShortMessages808
+    {
+        /// <summary>
+        /// This override also returns null, the same as the base class.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override string GetMsgPriceNotAccepted()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override string GetMsgPriceAccepted()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override string GetMsgLotTradeFinished()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected override string GetMsgLotTradeBegan()
+        {
+            return null;
+        }
+    }
+}

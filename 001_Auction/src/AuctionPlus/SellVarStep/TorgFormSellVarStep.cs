@@ -1,0 +1,28 @@
+using Auction.AuctionUtils;
+using Auction.AuctionWin;
+using CApp;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using System.Windows.Forms;
+
+namespace Auction.AuctionPlus.SellVarStep
+{
+	[ComVisible(true)]
+	[PermissionSet(SecurityAction.Demand, Name="FullTrust")]
+	public class TorgFormSellVarStep : TorgForm
+	{
+		/// <summary>
+		/// Left empty so this form ignores step updates from the base trading flow.
+		/// </summary>
+		public override void SetCurrentStep(decimal value, decimal percent)
+		{
+		}
+
+		/// <summary>
+		/// Left empty; this variant shows no second-place bidder.
+		/// </summary>
+		public override void SetSecondPlaceBidder(string name, string price)
+		{
+		}
+	}
+}
