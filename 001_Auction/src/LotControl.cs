@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using CommonUtils;
 
 namespace Auction
 {
@@ -16,7 +17,7 @@ namespace Auction
         protected bool _needUpdate;
         protected string _logMessages;
 
-        protected delegate void DInitView(Lot lot);
+        protected delegate void DInitView();
         protected DInitView InitView;
         protected delegate void DSetLotName(string value);
         protected DSetLotName SetLotName;
@@ -24,50 +25,50 @@ namespace Auction
         protected DSetStartPrice SetStartPrice;
         protected delegate void DSetMinPrice(decimal value);
         protected DSetMinPrice SetMinPrice;
-        protected delegate void DAddBiddersListItem(decimal itemName);
+        protected delegate void DAddBiddersListItem(string itemName);
         protected DAddBiddersListItem AddBiddersListItem;
-        protected delegate void DSetFirstStepPercent(decimal value);
+        protected delegate void DSetFirstStepPercent(string value);
         protected DSetFirstStepPercent SetFirstStepPercent;
-        protected delegate void DSetLastStepPercent(decimal value);
+        protected delegate void DSetLastStepPercent(string value);
         protected DSetLastStepPercent SetLastStepPercent;
-        protected delegate void DSetChangeStep(int value);
+        protected delegate void DSetChangeStep(decimal value);
         protected DSetChangeStep SetChangeStep;
-        protected delegate void DSetCurrentStep(int value);
+        protected delegate void DSetCurrentStep(decimal value, decimal percent);
         protected DSetCurrentStep SetCurrentStep;
         protected delegate void DSetCurrentPrice(decimal value);
         protected DSetCurrentPrice SetCurrentPrice;
-        protected delegate void DSetStepN(int value);
+        protected delegate void DSetStepN(string value);
         protected DSetStepN SetStepN;
-        protected delegate void DSetFirstPlaceBidder(int value);
+        protected delegate void DSetFirstPlaceBidder(string name, string price);
         protected DSetFirstPlaceBidder SetFirstPlaceBidder;
-        protected delegate void DSetSecondPlaceBidder(int value);
+        protected delegate void DSetSecondPlaceBidder(string name, string price);
         protected DSetSecondPlaceBidder SetSecondPlaceBidder;
         protected delegate void DResetConrol();
         protected DResetConrol ResetConrol;
-        protected delegate void DShowResult();
+        protected delegate void DShowResult(string commonMsg, string result, string note);
         protected DShowResult ShowResult;
         protected delegate void DHideResult();
         protected DHideResult HideResult;
         protected delegate void DAppendLog(string logText);
         protected DAppendLog AppendLog;
-        protected delegate void DEnableControls(bool enable);
+        protected delegate void DEnableControls(bool ДляАукциона, bool ДляДействующегоПравообладателя);
         protected DEnableControls EnableControls;
-        protected delegate void DSetAditionalPrices(decimal value, int count);
+        protected delegate void DSetAditionalPrices(decimal[] prices);
         protected DSetAditionalPrices SetAditionalPrices;
 
-        public LotControl(Lot lot, ILotView view)
+        public LotControl(Lot lot, ILotView view) : this(lot)
         {
-            _lot = lot;
             AttachView(view);
         }
 
         /// <summary>
-        /// Leaves the event and every delegate null, so AttachView must run before Initialize, Init
-        /// or any other method that updates the view.
+        /// Subscribes LotEventProc to LotEvent and leaves every delegate null, so AttachView must run
+        /// before Initialize, Init or any other method that updates the view.
         /// </summary>
         public LotControl(Lot lot)
         {
             _lot = lot;
+            LotEvent += LotEventProc;
         }
 
         /// <summary>
@@ -128,12 +129,12 @@ namespace Auction
         protected void BeginBatchUpdate()
         {
             _inBatchUpdtate = true;
-            EnableControls(false);
+            EnableControls(false, false);
         }
 
         protected void EndBatchUpdate()
         {
-            EnableControls(true);
+            EnableControls(true, true);
             _inBatchUpdtate = false;
             _needUpdate = false;
         }
@@ -155,15 +156,15 @@ namespace Auction
         {
             BeginBatchUpdate();
 
-            InitView(_lot);
+            InitView();
             SetLotName(_lot.Name);
             SetStartPrice(_lot.StartPrice);
             SetMinPrice(_lot.MinPrice);
             SetFirstStepPercent(_lot.FirstStepPercent);
             SetLastStepPercent(_lot.LastStepPercent);
             SetChangeStep(_lot.ChangeStep);
-            SetCurrentStep(_lot.CurrentStep);
-            SetAditionalPrices(_lot.AditionalPrices, _lot.AditionalBidders);
+            SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
+            SetAditionalPrices(_lot.AditionalPrices);
 
             EndBatchUpdate();
         }
@@ -187,11 +188,11 @@ namespace Auction
                 else
                 {
                     SetCurrentPrice(_lot.CurrentPrice);
-                    SetFirstPlaceBidder(la.FirstBidder);
-                    SetSecondPlaceBidder(la.FirstBidder);
+                    SetFirstPlaceBidder(Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
+                    SetSecondPlaceBidder(Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
                 }
-                SetCurrentStep(_lot.CurrentStep);
-                AddBiddersListItem(la.Price);
+                SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
+                AddBiddersListItem(la.Price.ToString(MyApp.CI));
                 _logMessages += String.Format(" {0} - {1} {2}\n",
                     la.DateTime.ToString("HH:mm:ss"), Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
             }
@@ -207,13 +208,13 @@ namespace Auction
             {
                 if (la.LotAction == LotAction.LotEnd)
                 {
-                    SetFirstPlaceBidder(la.FirstBidder);
-                    SetSecondPlaceBidder(la.FirstBidder);
+                    SetFirstPlaceBidder(Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
+                    SetSecondPlaceBidder(Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
                 }
                 SetCurrentPrice(_lot.CurrentPrice);
-                SetCurrentStep(_lot.CurrentStep);
+                SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
 
-                AddBiddersListItem((decimal)la.Price.FirstDigitsAfterPoint());
+                AddBiddersListItem(((decimal)la.Price.FirstDigitsAfterPoint()).ToString(MyApp.CI));
 
                 _logMessages += String.Format(" {0} - {1} {2}\n",
                     la.DateTime.ToString("HH:mm:ss"), Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
@@ -223,7 +224,7 @@ namespace Auction
             // so the controls are enabled again after Notify(LotEnd) disabled them.
             if (_lot.IsClosed || la.LotAction == LotAction.LotEnd)
             {
-                ShowResult();
+                ShowResult(_lot.Name, _lot.FirstBidderDescription, Utils.FormatMoney(_lot.Price, _lot.Currency));
                 BeginBatchUpdate();
                 Notify(LotAction.LotEnd);
                 ResetConrol();
@@ -245,8 +246,8 @@ namespace Auction
             {
                 case LotAction.StepChange:
                     SetChangeStep(_lot.ChangeStep);
-                    SetCurrentStep(_lot.CurrentStep);
-                    SetCurrentStep(_lot.CurrentStep);
+                    SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
+                    SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
                     AppendLog(
                         String.Format("  {0}\t\t: шаг аукциона изменен - {1:0.#} %\n",
                         DateTime.Now.ToString("HH:mm:ss"),
@@ -273,7 +274,7 @@ namespace Auction
                     break;
                 case LotAction.LotEnd:
                     ResetConrol();
-                    EnableControls(false);
+                    EnableControls(false, false);
                     // Placeholders run out of order: {3} is the bidder and {1}{2} is the price.
                     // {2} is empty unless AditionalPriceValue.GetLength() is positive; otherwise
                     // it becomes " (value caption)". One call writes two log lines, the sale and
@@ -293,19 +294,24 @@ namespace Auction
         }
 
         /// <summary>
-        /// Raises the event first, then steps CurrentStep back by one. No lower bound is checked
-        /// here.
+        /// Raises the event first, then steps CurrentStep back by one and gives notice of the step
+        /// change. No lower bound is checked here.
         /// </summary>
         public virtual void PriceNotAccepted()
         {
             LotEvent(null, new LotEventArgs(LotAction.BidPriceNotAccepted));
             _lot.CurrentStep--;
-            SetCurrentStep(_lot.CurrentStep);
+            Notify(LotAction.StepChange);
         }
 
+        /// <summary>
+        /// Records the bid on the lot, then raises the event with the bidder, the price and the
+        /// lot's bid count as its step.
+        /// </summary>
         public virtual void PriceAccepted(int bidder, decimal price)
         {
-            LotEvent(null, new LotEventArgs(LotAction.BidPriceAccepted));
+            _lot.AddBid(bidder, price);
+            LotEvent(null, new LotEventArgs(LotAction.BidPriceAccepted, bidder, price, _lot.BidCount));
         }
 
         /// <summary>
@@ -319,8 +325,8 @@ namespace Auction
             SetFirstStepPercent(_lot.FirstStepPercent);
             SetLastStepPercent(_lot.LastStepPercent);
             SetChangeStep(_lot.ChangeStep);
-            SetCurrentStep(_lot.CurrentStep);
-            SetAditionalPrices(_lot.AditionalPrices, _lot.AditionalBidders);
+            SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
+            SetAditionalPrices(_lot.AditionalPrices);
             EndBatchUpdate();
         }
         /// <summary>
@@ -331,7 +337,7 @@ namespace Auction
         {
             _lot.Undo();
             ResetConrol();
-            EnableControls(false);
+            EnableControls(false, false);
             AppendLog(
                 String.Format("  {0}\t\t: отмена продажи\n  {0}\t\t: аукцион по лоту \"{1}\" возобновлен\n",
                 DateTime.Now.ToString("HH:mm:ss"),
@@ -350,11 +356,11 @@ namespace Auction
                 DateTime.Now.ToString("HH:mm:ss"),
                 _lot.IsAvialable ? "возобновлен" : "запущен")
                 );
-            SetSecondPlaceBidder(Lot.NoBidFirstNumber);
-            SetFirstPlaceBidder(Lot.NoBidFirstNumber);
+            SetSecondPlaceBidder(Lot.GetFirstBidderDesription(Lot.NoBidFirstNumber), "");
+            SetFirstPlaceBidder(Lot.GetFirstBidderDesription(Lot.NoBidFirstNumber), "");
             SetCurrentPrice(_lot.CurrentPrice);
-            SetCurrentStep(_lot.CurrentStep);
-            EnableControls(true);
+            SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
+            EnableControls(true, true);
         }
     }
 }

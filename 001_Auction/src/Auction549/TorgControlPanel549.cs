@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using CommonUtils;
 using CommonUtils.Localization;
-using Auction;
 using Auction.Auction585;
+using Auction.AuctionPlus.SellDutch;
+using Auction.AuctionWin;
 
 namespace Auction.Auction549
 {
@@ -18,6 +18,49 @@ namespace Auction.Auction549
         /// both panels occupy one spot.
         /// </summary>
         private YesNoPanel BidderSelectorPanel;
+
+        /// <summary>
+        /// Bid-entry panel: the price box with the Спросить and Отменить buttons.
+        /// </summary>
+        private PricePanel DavalecPanel;
+        private YesNoPanel YesNoPanel;
+        private Panel NepreryvPanel;
+        private Panel ResultPanel;
+
+        /// <summary>
+        /// A panel with a price box.
+        /// </summary>
+        private class PricePanel : Panel
+        {
+            public readonly TextBox PriceTextBox = new TextBox { Location = new Point(8, 8), Width = 130 };
+
+            public PricePanel()
+            {
+                Controls.Add(PriceTextBox);
+            }
+        }
+
+        public TorgControlPanel549(TorgView view, LotControl control) : base(view, control)
+        {
+            DavalecPanel = new PricePanel { Dock = DockStyle.Right, Width = 150 };
+            YesNoPanel = new YesNoPanel { Dock = DockStyle.Right, Width = 150 };
+            NepreryvPanel = new Panel { Dock = DockStyle.Right, Width = 100 };
+            ResultPanel = new Panel { Dock = DockStyle.Right, Width = 100, Visible = false };
+            BidderSelectorPanel = new YesNoPanel();
+            Button ask = new Button { Text = "Спросить", Location = new Point(8, 40), Width = 130 };
+            ask.Click += Спросить_Click;
+            Button cancel = new Button { Text = "Отменить", Location = new Point(8, 72), Width = 130 };
+            cancel.Click += Отменить_Click;
+            DavalecPanel.Controls.Add(ask);
+            DavalecPanel.Controls.Add(cancel);
+            Controls.AddRange(new Control[] { DavalecPanel, YesNoPanel, NepreryvPanel, ResultPanel, BidderSelectorPanel });
+            Width = 1140;
+        }
+
+        private void SetYesNoButtonText(string text)
+        {
+            YesNoPanel.bAgree.Text = text;
+        }
 
         /// <summary>
         /// Hides the bid-entry, yes/no and continuous panels, locks the price box and shows only

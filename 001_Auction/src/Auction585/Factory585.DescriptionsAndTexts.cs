@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Auction.AuctionWin;
-using AuctionPurchase;
 using CommonUtils;
 
 namespace Auction.Auction585

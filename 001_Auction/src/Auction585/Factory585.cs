@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Auction.AuctionWin;
-using AuctionPurchase;
 
 namespace Auction.Auction585
 {
@@ -29,7 +28,7 @@ namespace Auction.Auction585
 
 		public override StepAuctionStart GetStepAuctionStart()
         {
-            return new Step585AuctionStart();
+            return new StepAuctionStart();
         }
 		#endregion
         #endregion
@@ -40,7 +39,7 @@ namespace Auction.Auction585
         /// </summary>
         public override LotMessages GetSubtitles(LotAction action, Lot lot, int firstBidder)
         {
-			return new Subtitles585(action, lot, firstBidder);
+			return new ShortMessages585(action, lot, firstBidder);
 		}
         public override LotMessages GetShortMessages(LotAction action, Lot lot, int firstBidder)
         {
@@ -67,9 +66,7 @@ namespace Auction.Auction585
 
 		public override TorgControlPanel GetTorgControlPanel(TorgView view, LotControl control)
 		{
-			// The factory passes itself so the panel can ask it for other parts of this auction
-			// type.
-			return new ControlPanel585(this, view, control);
+			return new TorgControlPanel585(view, control);
 		}
 		#endregion
 		#endregion

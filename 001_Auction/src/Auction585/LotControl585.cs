@@ -7,6 +7,10 @@ namespace Auction.Auction585
     /// </summary>
     public class LotControl585 : LotControl
     {
+        public LotControl585(Lot lot) : base(lot)
+        {
+        }
+
         #region LotControl Implementation
 
         /// <summary>
@@ -16,7 +20,7 @@ namespace Auction.Auction585
         public override void PriceNotAccepted()
         {
             _lot.StepN --;
-            SetStepN(_lot.StepN);
+            SetStepN(_lot.StepN.ToString());
         }
 
         public override void PriceAccepted(int bidder, decimal price)
@@ -33,18 +37,18 @@ namespace Auction.Auction585
             SetLastStepPercent(_lot.LastStepPercent);
             SetChangeStep(_lot.ChangeStep);
             // Shows StepN where the base shows CurrentStep.
-            SetStepN(_lot.StepN);
-            _SetAditionalPrices(_lot.AditionalPrices, _lot.AditionalBidders);
+            SetStepN(_lot.StepN.ToString());
+            _SetAditionalPrices(_lot.AditionalPrices);
             EndBatchUpdate();
         }
         #endregion
 
         /// <summary>
-        /// Passes its arguments unchanged to SetAditionalPrices.
+        /// Passes its argument unchanged to SetAditionalPrices.
         /// </summary>
-        protected void _SetAditionalPrices(decimal value, int count)
+        protected void _SetAditionalPrices(decimal[] prices)
         {
-            SetAditionalPrices(value, count);
+            SetAditionalPrices(prices);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Auction.AuctionWin;
-using AuctionPurchase;
 
 namespace Auction.Auction585
 {

@@ -8,6 +8,10 @@ namespace Auction.Auction585
     /// </summary>
     public class ShortMessages585 : LotMessages
     {
+        public ShortMessages585(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
 		#region Messages
 		protected override string GetMsgNothing()
 		{

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Auction.COMMON;
 using Auction.AuctionWin;
 
 namespace Auction.Auction585 {
@@ -33,8 +32,8 @@ namespace Auction.Auction585 {
 		#region SetAditionalPrices
 
 		/// <summary>
-		/// Replaces the base virtual method. Callers going through ILotView reach the base explicit
-		/// implementation, not this override.
+		/// Replaces the base virtual method; callers going through ILotView reach it through the
+		/// base explicit implementation.
 		/// </summary>
 		public override void SetAditionalPrices(decimal[] prices){
 		}

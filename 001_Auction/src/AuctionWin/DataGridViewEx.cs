@@ -16,7 +16,33 @@ namespace Auction.AuctionWin
         Color selectionBackColor;
         Color selectionForeColor;
 
+        public AuctionMode AuctionMode { get; set; }
+        public AuctionLotState CurrentLotState { get; set; }
+
+        /// <summary>
+        /// Whether the grid asks for its cells' values instead of holding them (VirtualMode).
+        /// </summary>
+        public bool VirtualMemoryMode
+        {
+            get { return VirtualMode; }
+            set { VirtualMode = value; }
+        }
+
+        public event DataGridViewCellToolTipTextNeededEventHandler CellTooltipNeeded;
+        public event ParamChangedEventHandler ClientNoControlChanged;
+        public event EventHandler PopupControlReferral;
+        public event DataGridContentChangingEventHandler AfterValidateCellValue;
+
         #region Методы
+
+        /// <summary>
+        /// Shows or hides the column and row headers.
+        /// </summary>
+        public void SetViewOptions(bool showHeaders)
+        {
+            ColumnHeadersVisible = showHeaders;
+            RowHeadersVisible = showHeaders;
+        }
 
         /// <summary>
         /// Restore the saved colours before the base handler runs, so focus handlers that run later

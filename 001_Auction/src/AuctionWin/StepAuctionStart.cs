@@ -21,6 +21,11 @@ namespace Auction.AuctionWin
 
 		#endregion
 
+		/// <summary>
+		/// Number of this page in the auction's preparation.
+		/// </summary>
+		public new int Step { get; set; }
+
 		public string LastLotResult
 		{
 			get
@@ -84,6 +89,24 @@ namespace Auction.AuctionWin
 
     private void BiddersListGrid_ClientNoControlChanged(object sender, ParamChangedEventArgs e)
     {
+    }
+
+    // FG4 and FG9: their purpose is not recoverable from the code.
+    private void FG4()
+    {
+    }
+
+    private void FG9()
+    {
+    }
+
+    /// <summary>
+    /// Shows the current lot's start price and description again when the page is activated.
+    /// </summary>
+    private void UIThreadChangeLabels(object sender, EventArgs e)
+    {
+      this.fStartPrice.Text = Math.Round(AppServerImp.Context.LotScheme.Price).ToString();
+      this.lDescription.Text = AppServerImp.Context.LotScheme.ToStringFormat(AppConvert.LOT_DESCRIPTION_FORMAT_SRV);
     }
 
     #endregion
@@ -235,6 +258,9 @@ namespace Auction.AuctionWin
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing && components != null)
+        components.Dispose();
+      base.Dispose(disposing);
     }
    }
 }

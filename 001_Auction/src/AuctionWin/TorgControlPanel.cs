@@ -1,19 +1,19 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
-using Auction.COMMON;
 
 namespace Auction.AuctionWin {
 	/// <summary>
 	/// Each ILotView member appears twice: an explicit interface implementation, which interface
-	/// callers reach, and a public virtual method, which subclasses override. Overriding the
-	/// virtual one does not replace the explicit one.
+	/// callers reach, and a public virtual method, which subclasses override. The explicit one
+	/// forwards to the virtual one, so an override is what interface callers reach.
 	/// </summary>
 	public class TorgControlPanel : UserControl, ILotView {
 		protected bool finished;
 
 		protected TorgView _view;
-		private int zoomMode;
+		private int zoomMode = 100;
 		protected LotControl _control;
 		protected decimal _currentStep;
 		protected decimal _currentPrice;
@@ -30,135 +30,186 @@ namespace Auction.AuctionWin {
 		}
 
 		protected void bUndo_Click(object sender, EventArgs e){
+			_control.Undo();
 		}
 
 		protected void bClose_Click(object sender, EventArgs e){
+			_view.Close();
 		}
 
 		protected void bPriceNotAccepted_Click(object sender, EventArgs e){
+			_control.PriceNotAccepted();
 		}
 
 		protected void bZoomPlus_Click(object sender, EventArgs e){
+			ChangeZoom(zoomMode + 10);
 		}
 
 		protected void bZoomMinus_Click(object sender, EventArgs e){
+			ChangeZoom(zoomMode - 10);
 		}
 
+		/// <summary>
+		/// The clicked bidder's button carries the bidder's number: that bidder takes the price
+		/// announced, the current price raised by the step. The "no bidders" button carries the
+		/// lot owner's number, whose bid accepts the last one.
+		/// </summary>
 		protected void bidders_Click(object sender, EventArgs e){
+			_control.PriceAccepted((int)((ToolStripItem)sender).Tag, _currentPrice + _currentStep);
 		}
 
 		protected void ChangeZoom(int newZoom){
+			zoomMode = newZoom;
+			_view.SetZoom(zoomMode);
 		}
 
 		#region ILotView Members
 
-		void ILotView.InitView(){
+		void ILotView.LotEventHandler(object sender, LotEventArgs e){
+			LotEventHandler(sender, e);
 		}
 
+		public virtual void LotEventHandler(object sender, LotEventArgs e){
+		}
+
+		void ILotView.InitView(){
+			InitView();
+		}
+
+		/// <summary>
+		/// Puts a button for each of the auction's bidders beside the "no bidders" button.
+		/// </summary>
 		public virtual void InitView(){
+			toolStrip2.Items.Clear();
+			toolStrip2.Items.Add(bNoBidders);
+			foreach (DataRow bidder in _view.Data.Bidder.Rows)
+				toolStrip2.Items.Add(new ToolStripButton(bidder["BidderID"].ToString(), null, bidders_Click) { Tag = bidder["BidderID"] });
 		}
 
 		void ILotView.SetLotName(string value){
+			SetLotName(value);
 		}
 
 		public virtual void SetLotName(string value){
 		}
 
 		void ILotView.SetStartPrice(decimal value){
+			SetStartPrice(value);
 		}
 
 		/// <summary>
-		/// Not virtual and not part of ILotView, so subclasses cannot override it and interface
-		/// callers cannot reach it.
+		/// Not virtual, so subclasses cannot override it; it implements ILotView.SetMinPrice and
+		/// the panel shows no minimum price.
 		/// </summary>
 		public void SetMinPrice(decimal value){
 		}
 
 		public virtual void SetStartPrice(decimal value){
+			_startPrice = value;
 		}
 
 		void ILotView.AddBiddersListItem(string value){
+			AddBiddersListItem(value);
 		}
 
 		public virtual void AddBiddersListItem(string value){
 		}
 
 		void ILotView.SetFirstStepPercent(string value){
+			SetFirstStepPercent(value);
 		}
 
 		public virtual void SetFirstStepPercent(string value){
 		}
 
 		void ILotView.SetLastStepPercent(string value){
+			SetLastStepPercent(value);
 		}
 
 		public virtual void SetLastStepPercent(string value){
 		}
 
 		void ILotView.SetChangeStep(decimal value){
+			SetChangeStep(value);
 		}
 
 		public virtual void SetChangeStep(decimal value){
 		}
 
 		void ILotView.SetCurrentStep(decimal value, decimal percent){
+			SetCurrentStep(value, percent);
 		}
 
 		public virtual void SetCurrentStep(decimal value, decimal percent){
+			_currentStep = value;
 		}
 
 		void ILotView.SetAditionalPrices(decimal[] prices){
+			SetAditionalPrices(prices);
 		}
 
 		public virtual void SetAditionalPrices(decimal[] prices){
 		}
 
 		void ILotView.SetCurrentPrice(decimal value){
+			SetCurrentPrice(value);
 		}
 
 		public virtual void SetCurrentPrice(decimal value){
+			_currentPrice = value;
 		}
 
 		void ILotView.SetStepN(string value){
+			SetStepN(value);
 		}
 
 		public virtual void SetStepN(string value){
 		}
 
 		void ILotView.SetFirstPlaceBidder(string name, string price){
+			SetFirstPlaceBidder(name, price);
 		}
 
 		public virtual void SetFirstPlaceBidder(string name, string price){
 		}
 
 		void ILotView.SetSecondPlaceBidder(string name, string price){
+			SetSecondPlaceBidder(name, price);
 		}
 
 		public virtual void SetSecondPlaceBidder(string name, string price){
 		}
 
 		void ILotView.ResetConrol(){
+			ResetConrol();
 		}
 
 		public virtual void ResetConrol(){
 		}
 
 		void ILotView.ShowResult(string commonMsg, string result, string note){
+			ShowResult(commonMsg, result, note);
 		}
 
 		public virtual void ShowResult(string commonMsg, string result, string note){
 		}
 
 		void ILotView.HideResult(){
+			HideResult();
 		}
 
 		public virtual void HideResult(){
 		}
 
 		void ILotView.AppendLog(string s){
+			AppendLog(s);
 		}
 
+		/// <summary>
+		/// The caption shows the latest message.
+		/// </summary>
 		public virtual void AppendLog(string s){
+			lCaption.Text = s.Trim();
 		}
 
 		/// <summary>
@@ -166,9 +217,12 @@ namespace Auction.AuctionWin {
 		/// the other.
 		/// </summary>
 		void ILotView.EnableControls(bool ДляАукциона, bool ДляДействующегоПравообладателя){
+			EnableControls(ДляАукциона, ДляДействующегоПравообладателя);
 		}
 
 		public virtual void EnableControls(bool ДляАукциона, bool ДляДействующегоПравообладателя){
+			toolStripButton2.Enabled = ДляАукциона;
+			panel1.Enabled = ДляАукциона;
 		}
 
 		#endregion
@@ -181,11 +235,15 @@ namespace Auction.AuctionWin {
 		/// handlers.
 		/// </summary>
 		public void SetZoom(int zoom){
+			ChangeZoom(zoom);
 		}
 
 		#region Dispose
 
 		protected override void Dispose(bool disposing){
+			if (disposing && components != null)
+				components.Dispose();
+			base.Dispose(disposing);
 		}
 
 		#endregion
@@ -212,6 +270,67 @@ namespace Auction.AuctionWin {
 		/// the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent(){
+			this.components = new Container();
+			this.toolStrip1 = new ToolStrip();
+			this.lCaption = new ToolStripLabel();
+			this.toolStripButton1 = new ToolStripButton();
+			this.toolStripButton2 = new ToolStripButton();
+			this.bClose = new ToolStripButton();
+			this.toolStrip3 = new ToolStrip();
+			this.bZoomMinus = new ToolStripButton();
+			this.panel1 = new Panel();
+			this.toolStrip2 = new ToolStrip();
+			this.bNoBidders = new ToolStripButton();
+			this.SuspendLayout();
+			// 
+			// toolStrip1
+			// 
+			this.toolStrip1.Dock = DockStyle.Top;
+			this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.bClose, this.lCaption });
+			this.toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.toolStripButton1.Text = "Отмена продажи";
+			this.toolStripButton1.Click += new EventHandler(this.bUndo_Click);
+			this.toolStripButton2.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.toolStripButton2.Text = "Цена не принята";
+			this.toolStripButton2.Click += new EventHandler(this.bPriceNotAccepted_Click);
+			this.bClose.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.bClose.Text = "Закрыть";
+			this.bClose.Click += new EventHandler(this.bClose_Click);
+			// 
+			// toolStrip3
+			// 
+			this.toolStrip3.Dock = DockStyle.Bottom;
+			this.toolStrip3.GripStyle = ToolStripGripStyle.Hidden;
+			this.toolStrip3.Items.Add(new ToolStripButton("Крупнее", null, this.bZoomPlus_Click));
+			this.toolStrip3.Items.Add(this.bZoomMinus);
+			this.bZoomMinus.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.bZoomMinus.Text = "Мельче";
+			this.bZoomMinus.Click += new EventHandler(this.bZoomMinus_Click);
+			// 
+			// panel1: the bidders' buttons
+			// 
+			this.panel1.Dock = DockStyle.Fill;
+			this.panel1.Controls.Add(this.toolStrip2);
+			this.toolStrip2.Dock = DockStyle.Fill;
+			this.toolStrip2.GripStyle = ToolStripGripStyle.Hidden;
+			this.toolStrip2.LayoutStyle = ToolStripLayoutStyle.Flow;
+			this.toolStrip2.Items.Add(this.bNoBidders);
+			this.bNoBidders.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.bNoBidders.Text = "Нет участников";
+			this.bNoBidders.ToolTipText = "Больше никто не поднимает цену: лот продан последнему участнику";
+			this.bNoBidders.Tag = Lot.LotOwnerNumber;
+			this.bNoBidders.Click += new EventHandler(this.bidders_Click);
+			// 
+			// TorgControlPanel
+			// 
+			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.toolStrip3);
+			this.Controls.Add(this.toolStrip1);
+			this.Name = "TorgControlPanel";
+			this.Size = new System.Drawing.Size(640, 160);
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 		#endregion
 	}

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Resources;
 using CommonUtils;
-using CommonUtils.Localization;
 using Auction;
 
 namespace Auction.AuctionWin
@@ -39,6 +38,17 @@ namespace Auction.AuctionWin
         public WebBrowser WebWindow;
 
         #endregion
+
+        public TorgForm() : this((string)null, false)
+        {
+        }
+
+        /// <summary>
+        /// The trading form of a lot, named after it.
+        /// </summary>
+        public TorgForm(Lot lot, bool disableSubtitles) : this(lot.Name, disableSubtitles)
+        {
+        }
 
         public TorgForm(string formName, bool disableSubtitles)
         {
@@ -79,6 +89,7 @@ namespace Auction.AuctionWin
         /// Explicit interface members forward to public virtual methods, so subclasses change
         /// behaviour by overriding those methods.
         /// </summary>
+        void ILotView.LotEventHandler(object sender, LotEventArgs e) { LotEventHandler(sender, e); }
         void ILotView.InitView() { InitView(); }
         void ILotView.SetLotName(string value) { SetLotName(value); }
         void ILotView.SetStartPrice(decimal value) { SetStartPrice(value); }
@@ -104,6 +115,7 @@ namespace Auction.AuctionWin
         /// Every setter below does nothing in the base form; derived forms override the ones they
         /// display.
         /// </summary>
+        public virtual void LotEventHandler(object sender, LotEventArgs e) { }
         public virtual void InitView() { }
         public virtual void SetLotName(string value) { }
         public virtual void SetStartPrice(decimal value) { }
@@ -211,7 +223,7 @@ namespace Auction.AuctionWin
             this.AutoSize = true;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.BackColor = System.Drawing.SystemColors.ControlDark;
-            this.BackgroundImage = global::Auction549_30_2_1.Properties.Resources.BackgroundImage;
+            this.BackgroundImage = global::Auction.Properties.Resources.BackgroundImage;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(1067, 928);
             // No control box, minimize or maximize button and no taskbar entry, so the

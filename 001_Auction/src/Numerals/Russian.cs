@@ -1,4 +1,3 @@
-using Application.Own.CommonUtils;
 using System;
 
 namespace Auction.Numerals

@@ -1,0 +1,10 @@
+namespace Auction.AuctionWin
+{
+    /// <summary>
+    /// State of the lot a grid shows.
+    /// </summary>
+    public enum AuctionLotState
+    {
+        alsWaiting
+    }
+}

@@ -1,0 +1,9 @@
+namespace Auction.AuctionWin.TSWizards
+{
+    /// <summary>
+    /// A page of the wizard's main part.
+    /// </summary>
+    public class BaseInteriorStep : BaseStep
+    {
+    }
+}

@@ -1,0 +1,79 @@
+using System.Windows.Forms;
+
+namespace Auction.AuctionWin
+{
+    /// <summary>
+    /// Trading on one lot: the lot, its pricing state and its control from the auction type's
+    /// factory, with the trading form (the second screen) and the auctioneer's control panel
+    /// attached to the control as its views. Each lot event's subtitle goes to the trading form,
+    /// its short message to the log of both views.
+    /// </summary>
+    public class TorgView
+    {
+        private readonly FactoryBase _factory;
+        private readonly bool _disableSubtitles;
+        public readonly AuctionData Data;
+        public readonly Lot Lot;
+        public readonly LotControl Control;
+        public readonly TorgForm Form;
+        public readonly TorgControlPanel Panel;
+        /// <summary>
+        /// Window that holds the control panel.
+        /// </summary>
+        public readonly Form PanelWindow = new Form();
+
+        public TorgView(FactoryBase factory, AuctionData data, AuctionData.LotRow lotRow, bool disableSubtitles)
+        {
+            _factory = factory;
+            _disableSubtitles = disableSubtitles;
+            Data = data;
+            Lot = factory.GetLot(data, lotRow);
+            Lot.LotState = factory.GetLotState(Lot);
+            Control = factory.GetLotControl(Lot);
+            Form = factory.GetTorgForm(Lot, disableSubtitles);
+            Panel = factory.GetTorgControlPanel(this, Control);
+            Control.AttachView(Form);
+            Control.AttachView(Panel);
+            Control.LotEvent += ShowMessages;
+            PanelWindow.Text = Lot.Name;
+            PanelWindow.ClientSize = Panel.Size;
+            Panel.Dock = DockStyle.Fill;
+            PanelWindow.Controls.Add(Panel);
+        }
+
+        /// <summary>
+        /// Starts the trade on the lot and shows the trading form and the control panel.
+        /// </summary>
+        public void Start()
+        {
+            Control.Initialize();
+            Control.StartTrade();
+            Form.Show();
+            PanelWindow.Show();
+        }
+
+        public void SetZoom(int zoom)
+        {
+            Form.SetZoom(zoom);
+        }
+
+        public void Close()
+        {
+            Form.Close();
+            PanelWindow.Close();
+        }
+
+        private void ShowMessages(object sender, LotEventArgs e)
+        {
+            string subtitle = _factory.GetSubtitles(e.LotAction, Lot, e.FirstBidder).GetMessage(e.LotAction);
+            if (subtitle != null && !_disableSubtitles)
+                Form.ShowResult(subtitle, null, null);
+            string message = _factory.GetShortMessages(e.LotAction, Lot, e.FirstBidder).GetMessage(e.LotAction);
+            if (message != null)
+            {
+                Form.AppendLog(message);
+                Panel.AppendLog(message);
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace Auction
+{
+    /// <summary>
+    /// Texts that an auction type shows for a lot event: each kind of message has its GetMsg
+    /// method, which the types override for the actions they have a text for; null means none.
+    /// </summary>
+    public class LotMessages
+    {
+        public LotAction Action { get; private set; }
+        public Lot Lot { get; private set; }
+        public int FirstBidder { get; private set; }
+
+        public LotMessages()
+        {
+        }
+
+        public LotMessages(LotAction action, Lot lot, int firstBidder)
+        {
+            Action = action;
+            Lot = lot;
+            FirstBidder = firstBidder;
+        }
+
+        /// <summary>
+        /// The message of the kind that the lot event names, for this message's action.
+        /// </summary>
+        public string GetMessage(LotAction lotEvent)
+        {
+            switch (lotEvent)
+            {
+                case LotAction.LotInit:
+                case LotAction.StartLot:
+                    return GetMsgLotTradeBegan();
+                case LotAction.BidPriceAccepted:
+                case LotAction.PriceAccepted:
+                    return GetMsgPriceAccepted();
+                case LotAction.BidPriceNotAccepted:
+                case LotAction.PriceNotAccepted:
+                    return GetMsgPriceNotAccepted();
+                case LotAction.NewPriceAnnounced:
+                    return GetMsgNewPriceAnnounced();
+                case LotAction.StepChange:
+                    return GetMsgStepValueChanged();
+                case LotAction.RestartLot:
+                    return GetMsgBidRolledBack();
+                case LotAction.LotEnd:
+                case LotAction.FinishLot:
+                    return GetMsgLotTradeFinished();
+                default:
+                    return GetMsgNothing();
+            }
+        }
+
+        protected virtual string GetMsgNothing() { return null; }
+        protected virtual string GetMsgBidRolledBack() { return null; }
+        protected virtual string GetMsgNewPriceAnnounced() { return null; }
+        protected virtual string GetMsgMinimalStepValueReached() { return null; }
+        protected virtual string GetMsgZeroReached() { return null; }
+        protected virtual string GetMsgLotTradeCanceled() { return null; }
+        protected virtual string GetMsgStepValueChanged() { return null; }
+        protected virtual string GetMsgOfferToArendator() { return null; }
+        protected virtual string GetMsgPriceNotAcceptedByArendator() { return null; }
+        protected virtual string GetMsgPriceAcceptedByArendator() { return null; }
+        protected virtual string GetMsgPriceNotAccepted() { return null; }
+        protected virtual string GetMsgPriceAccepted() { return null; }
+        protected virtual string GetMsgLotTradeFinished() { return null; }
+        protected virtual string GetMsgLotTradeBegan() { return null; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Auction.Main.SaleInfo
+{
+    /// <summary>
+    /// Kind of sale.
+    /// </summary>
+    public enum SaleInfoType
+    {
+        ConstSaleStandart
+    }
+}

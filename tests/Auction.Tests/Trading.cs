@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Auction.Auction585;
+using Auction.AuctionWin;
+
+namespace Auction.Tests
+{
+    /// <summary>
+    /// A trading form that notes what LotControl hands it.
+    /// </summary>
+    public class RecordingForm : TorgForm
+    {
+        public readonly List<string> Calls = new List<string>();
+        public readonly List<string> Log = new List<string>();
+        public readonly List<LotEventArgs> LotEvents = new List<LotEventArgs>();
+
+        public override void LotEventHandler(object sender, LotEventArgs e) { LotEvents.Add(e); }
+        public override void SetLotName(string value) { Calls.Add("Name " + value); }
+        public override void SetStartPrice(decimal value) { Calls.Add("Start " + value); }
+        public override void SetMinPrice(decimal value) { Calls.Add("Min " + value); }
+        public override void AddBiddersListItem(string value) { Calls.Add("Item " + value); }
+        public override void SetCurrentStep(decimal value, decimal percent) { Calls.Add("Step " + value + " " + percent); }
+        public override void SetCurrentPrice(decimal value) { Calls.Add("Price " + value); }
+        public override void SetStepN(string value) { Calls.Add("StepN " + value); }
+        public override void ResetConrol() { Calls.Add("Reset"); }
+        public override void AppendLog(string value) { Log.Add(value); }
+    }
+
+    /// <summary>
+    /// The 585 auction type with the recording form; Base makes it trade with the base lot control
+    /// and pricing rule.
+    /// </summary>
+    public class RecordingFactory : Factory585
+    {
+        public bool Base;
+
+        public override TorgForm GetTorgForm(Lot lot, bool disableSubtitles) { return new RecordingForm(); }
+        public override LotControl GetLotControl(Lot lot) { return Base ? new LotControl(lot) : base.GetLotControl(lot); }
+        public override LotState GetLotState(Lot lot) { return Base ? new LotState() : base.GetLotState(lot); }
+    }
+
+    public static class Trading
+    {
+        /// <summary>
+        /// An auction with bidders 5 and 7 and one lot "Лот 1", start price 1000, step 100.
+        /// </summary>
+        public static AuctionData Data()
+        {
+            var data = new AuctionData();
+            data.Lot.Rows.Add(1, "Лот 1", "Партия смеси", 1000m, 100m, 0);
+            data.Bidder.Rows.Add(5, "Иван", "Петров", "", "");
+            data.Bidder.Rows.Add(7, "Анна", "Сидорова", "", "");
+            return data;
+        }
+
+        /// <summary>
+        /// Trading on the lot as the program starts it: the views shown, the trade initialized and
+        /// started.
+        /// </summary>
+        public static TorgView Start(FactoryBase factory)
+        {
+            AuctionData data = Data();
+            var view = new TorgView(factory, data, (AuctionData.LotRow)data.Lot.Rows[0], false);
+            view.Start();
+            return view;
+        }
+
+        public static RecordingForm Form(this TorgView view)
+        {
+            return (RecordingForm)view.Form;
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(target);
+            }
+            throw new System.MissingFieldException(name);
+        }
+
+        public static void Call(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// Clicks the panel's tool strip button with this text.
+        /// </summary>
+        public static void Click(Control panel, string text)
+        {
+            panel.Controls.OfType<Control>().SelectMany(c => c is ToolStrip ? new[] { c } : c.Controls.OfType<ToolStrip>().ToArray())
+                .Cast<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
+        }
+    }
+}
