@@ -8,7 +8,6 @@ namespace Auction
     {
         public LotAction Action { get; private set; }
         public Lot Lot { get; private set; }
-        public int FirstBidder { get; private set; }
 
         public LotMessages()
         {
@@ -18,7 +17,6 @@ namespace Auction
         {
             Action = action;
             Lot = lot;
-            FirstBidder = firstBidder;
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace Auction.Tests
         public void TheLotEndsWhenNoBidderRaisesAndIsSoldToTheLastBidder()
         {
             TorgView view = Start();
-            Trading.Click(view.Panel, "5");
+            Trading.Bid(view, 5);
             Assert.Equal(1100m, view.Lot.CurrentPrice);
             view.Form().Calls.Clear();
             view.Panel.bNoBidders.PerformClick();
@@ -91,7 +91,7 @@ namespace Auction.Tests
         public void ThePanelButtonsReachTheLotControlAndTheForm()
         {
             TorgView view = Start();
-            Trading.Click(view.Panel, "7");
+            Trading.Bid(view, 7);
             Trading.Click(view.Panel, "Цена не принята");
             Assert.Equal(99m, view.Lot.CurrentStep);
             Trading.Click(view.Panel, "Отмена продажи");

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -44,14 +45,12 @@ namespace Auction.Tests
     public static class Trading
     {
         /// <summary>
-        /// An auction with bidders 5 and 7 and one lot "Лот 1", start price 1000, step 100.
+        /// An auction with one lot "Лот 1", start price 1000, step 100.
         /// </summary>
         public static AuctionData Data()
         {
             var data = new AuctionData();
             data.Lot.Rows.Add(1, "Лот 1", "Партия смеси", 1000m, 100m, 0);
-            data.Bidder.Rows.Add(5, "Иван", "Петров", "", "");
-            data.Bidder.Rows.Add(7, "Анна", "Сидорова", "", "");
             return data;
         }
 
@@ -80,12 +79,61 @@ namespace Auction.Tests
                 if (field != null)
                     return (T)field.GetValue(target);
             }
-            throw new System.MissingFieldException(name);
+            throw new MissingFieldException(name);
         }
 
         public static void Call(object target, string method, params object[] args)
         {
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// The bid of this bidder taken on the control panel.
+        /// </summary>
+        public static void Bid(TorgView view, int bidder)
+        {
+            view.Panel.fBidderNumber.Text = bidder.ToString();
+            Click(view.Panel, "Ставка принята");
+        }
+
+        /// <summary>
+        /// Runs the action and answers each modal window it opens with the window's accept button
+        /// (OK, Open, Save), first giving a file dialog this file name; returns the windows' texts.
+        /// </summary>
+        public static List<string> Answer(Action action, string fileName = null)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (modal == null)
+                    return;
+                FieldInfo message = modal.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                texts.Add(message != null ? (string)message.GetValue(modal) : modal.Text);
+                ComboBox name = Descendants(modal).Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).FirstOrDefault() as ComboBox;
+                if (fileName != null && name != null)
+                    name.Text = fileName;
+                if (modal.AcceptButton != null)
+                    modal.AcceptButton.PerformClick();
+                else
+                    modal.Close();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        public static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         /// <summary>

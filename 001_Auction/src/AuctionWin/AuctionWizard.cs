@@ -7,6 +7,7 @@ using System.IO;
 using Auction.AuctionWin.TSWizards;
 using System.Data;
 using Auction.AuctionWin.GridCells;
+using Auction.Main.SaleInfo;
 
 /// <summary>
 /// Главная форма программы аукциона
@@ -76,12 +77,59 @@ namespace Auction.AuctionWin
         /// </summary>
         public bool OpenCommand()
         {
-            // Any dialog result other than Cancel counts as success, so this returns true without
-            // reading the chosen file.
+            // Any dialog result other than Cancel counts as success: the chosen file's data replaces
+            // the auction's, later saves go to that file and the pages start again on it.
             if (openFileDialog.ShowDialog(this) == DialogResult.Cancel)
                 return false;
 
+            Auction.Data.Clear();
+            Auction.Data.ReadXml(openFileDialog.FileName);
+            saveFileDialog.FileName = openFileDialog.FileName;
+            MainForm_Load(null, null);
             return true;
+        }
+
+        /// <summary>
+        /// (Re)builds the pages for the auction's type, on its first lot (made when it has none).
+        /// </summary>
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            FactoryBase factory = Auction.Factory;
+            Text = factory.НазваниеПрограммы();
+            Auction.Data.Lot.TableNewRow -= bsLots_OnNewRowNeeded;
+            Auction.Data.Lot.TableNewRow += bsLots_OnNewRowNeeded;
+            Auction.Data.Bidder.TableNewRow -= Bidders_NewRowNeeded;
+            Auction.Data.Bidder.TableNewRow += Bidders_NewRowNeeded;
+            if (Auction.Data.Lot.Rows.Count == 0)
+                Auction.Data.Lot.Rows.Add(Auction.Data.Lot.NewRow());
+            AppServerImp.Context.LotScheme.Lot = (AuctionData.LotRow)Auction.Data.Lot.Rows[0];
+
+            StepAuctionStart start = factory.GetStepAuctionStart();
+            start.fLotName.Text = AppServerImp.Context.LotScheme.Lot.LotName;
+            start.lStartPrice.Text = factory.AuctionStartLStartPrice();
+            start.toolTip1.SetToolTip(start.fStartPrice, factory.AuctionStartLStartPriceToolTip());
+            start.toolTip1.SetToolTip(start.fLotName, factory.AuctionStartLotNameToolTip());
+            // A client who has passed the registration page is not asked again.
+            StepEnterSerial registration = ClientInfo != null && ClientInfo.IsLastStepClient ? null : new StepEnterSerial();
+            SetSteps(registration, new StepIntro(), new StepMode(), factory.GetStepLotList(), start);
+        }
+
+        /// <summary>
+        /// The lot takes the name and start price entered on the start page; in the live-trading
+        /// mode it is traded, in the pre-entry mode the auction is saved.
+        /// </summary>
+        protected override void OnFinish()
+        {
+            StepAuctionStart start = (StepAuctionStart)CurrentStep;
+            AuctionData.LotRow lot = AppServerImp.Context.LotScheme.Lot;
+            lot.LotName = start.fLotName.Text;
+            decimal price;
+            if (decimal.TryParse(start.fStartPrice.Text, out price))
+                lot.MinOffer = price;
+            if (ClientInfo.Mode == SaleInfoMode.ConstModeNoInterior)
+                Save();
+            else
+                new TorgView(Auction.Factory, Auction.Data, lot, false).Start();
         }
 
         private void bsLots_OnNewRowNeeded(object sender, System.Data.DataTableNewRowEventArgs e)
@@ -112,14 +160,19 @@ namespace Auction.AuctionWin
 
         }
 
+        /// <summary>
+        /// Writes the auction's data to its file, asking for the file the first time.
+        /// </summary>
         protected override void Save()
         {
-          
+            if (saveFileDialog.FileName.Length > 0 || saveFileDialog.ShowDialog(this) == DialogResult.OK)
+                Auction.Data.WriteXml(saveFileDialog.FileName, XmlWriteMode.WriteSchema);
         }
 
         protected override void SaveAs()
         {
-
+            saveFileDialog.FileName = "";
+            Save();
         }
 
         /// <summary>

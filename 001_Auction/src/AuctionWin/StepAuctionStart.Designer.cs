@@ -54,7 +54,7 @@ namespace Auction.AuctionWin {
 			this.lLotName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, ((System.Drawing.FontStyle)(((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic) 
             | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 			this.lLotName.ForeColor = System.Drawing.Color.Navy;
-			this.lLotName.Location = new System.Drawing.Point(23, 104);
+			this.lLotName.Location = new System.Drawing.Point(23, 152);
 			this.lLotName.Name = "lLotName";
 			this.lLotName.Size = new System.Drawing.Size(130, 16);
 			this.lLotName.TabIndex = 0;
@@ -261,7 +261,7 @@ namespace Auction.AuctionWin {
 			this.fLotName.BackColor = System.Drawing.SystemColors.Window;
 			this.fLotName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 			this.fLotName.ForeColor = System.Drawing.Color.Blue;
-			this.fLotName.Location = new System.Drawing.Point(179, 105);
+			this.fLotName.Location = new System.Drawing.Point(179, 150);
 			this.fLotName.MaxLength = 16;
 			this.fLotName.Name = "fLotName";
 			this.fLotName.Size = new System.Drawing.Size(358, 20);

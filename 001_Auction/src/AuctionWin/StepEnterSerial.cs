@@ -158,6 +158,7 @@ namespace Auction.AuctionWin
 			this.rtxtEnterSerial.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.rtxtEnterSerial.Location = ((System.Drawing.Point)(resources.GetObject("rtxtEnterSerial.Location")));
+			this.rtxtEnterSerial.Size = ((System.Drawing.Size)(resources.GetObject("rtxtEnterSerial.Size")));
 			this.rtxtEnterSerial.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("rtxtEnterSerial.Dock")));
 			this.rtxtEnterSerial.Enabled = ((bool)(resources.GetObject("rtxtEnterSerial.Enabled")));
 			this.rtxtEnterSerial.Font = ((System.Drawing.Font)(resources.GetObject("rtxtEnterSerial.Font")));

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Auction.Main.Info;
 using Auction.AuctionWin.TSWizards;
 using Auction.CommonUtils;
-using Auction.AuctionWin.SalerWork;
 
 namespace Auction.AuctionWin
 {
@@ -53,7 +52,7 @@ namespace Auction.AuctionWin
 			
             // When Resources.casino is true, the Next state is left as it is. Otherwise Next
             // depends on whether the client steps were completed.
-            if(Resources.casino==false)
+            if(Properties.Resources.casino==false)
                 IsEnableNext = ClientInfo.IsLastStepClient;
 		}
 		
@@ -100,6 +99,7 @@ namespace Auction.AuctionWin
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.rtbIntro2.Location = ((System.Drawing.Point)(resources.GetObject("rtbIntro2.Location")));
+			this.rtbIntro2.Size = ((System.Drawing.Size)(resources.GetObject("rtbIntro2.Size")));
 			this.rtbIntro2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("rtbIntro2.Dock")));
 			this.rtbIntro2.Enabled = ((bool)(resources.GetObject("rtbIntro2.Enabled")));
 			this.rtbIntro2.Font = ((System.Drawing.Font)(resources.GetObject("rtbIntro2.Font")));
@@ -120,6 +120,7 @@ namespace Auction.AuctionWin
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.rtbIntro.Location = ((System.Drawing.Point)(resources.GetObject("rtbIntro.Location")));
+			this.rtbIntro.Size = ((System.Drawing.Size)(resources.GetObject("rtbIntro.Size")));
 			this.rtbIntro.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("rtbIntro.Dock")));
 			this.rtbIntro.Enabled = ((bool)(resources.GetObject("rtbIntro.Enabled")));
 			this.rtbIntro.Font = ((System.Drawing.Font)(resources.GetObject("rtbIntro.Font")));

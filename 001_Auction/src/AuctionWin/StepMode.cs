@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Auction.Main.Info;
 using Auction.Main.SaleInfo;
 using Auction.AuctionWin.TSWizards;
-using Auction.Main.XmlInfo;
 using Auction.CommonUtils;
 
 namespace Auction.AuctionWin
@@ -96,6 +95,14 @@ namespace Auction.AuctionWin
 		private void radio_Interior_Click(object sender, System.EventArgs e)
 		{
 			OnClick();
+		}
+
+		/// <summary>
+		/// Help on the modes: the description of each.
+		/// </summary>
+		private void bHelp_Click(object sender, System.EventArgs e)
+		{
+			MessageBox.Show(EnterModeSaleInfo + "\n\n" + EnterModeSaleLit, "Режимы работы", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 		
 		#endregion Event handlers
@@ -193,7 +200,7 @@ namespace Auction.AuctionWin
 			this.lblHelp_Click.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lblHelp_Click.Dock")));
 			this.lblHelp_Click.Enabled = ((bool)(resources.GetObject("lblHelp_Click.Enabled")));
 			this.lblHelp_Click.Font = ((System.Drawing.Font)(resources.GetObject("lblHelp_Click.Font")));
-			this.lblHelp_Click.Image = global::Auction.Resources.Image16;
+			this.lblHelp_Click.Image = global::Auction.Properties.Resources.Image16;
 			this.lblHelp_Click.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lblHelp_Click.ImageAlign")));
 			this.lblHelp_Click.ImageIndex = ((int)(resources.GetObject("lblHelp_Click.ImageIndex")));
 			this.lblHelp_Click.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lblHelp_Click.ImeMode")));

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Windows.Forms;
 
 namespace Auction.AuctionWin {
@@ -50,12 +49,17 @@ namespace Auction.AuctionWin {
 		}
 
 		/// <summary>
-		/// The clicked bidder's button carries the bidder's number: that bidder takes the price
-		/// announced, the current price raised by the step. The "no bidders" button carries the
-		/// lot owner's number, whose bid accepts the last one.
+		/// The bidder whose number is entered takes the price announced, the current price raised
+		/// by the step. The "no bidders" button stands for the lot owner, whose bid accepts the
+		/// last one.
 		/// </summary>
 		protected void bidders_Click(object sender, EventArgs e){
-			_control.PriceAccepted((int)((ToolStripItem)sender).Tag, _currentPrice + _currentStep);
+			int bidder;
+			if (sender == bNoBidders)
+				bidder = Lot.LotOwnerNumber;
+			else if (!int.TryParse(fBidderNumber.Text, out bidder))
+				return;
+			_control.PriceAccepted(bidder, _currentPrice + _currentStep);
 		}
 
 		protected void ChangeZoom(int newZoom){
@@ -76,14 +80,7 @@ namespace Auction.AuctionWin {
 			InitView();
 		}
 
-		/// <summary>
-		/// Puts a button for each of the auction's bidders beside the "no bidders" button.
-		/// </summary>
 		public virtual void InitView(){
-			toolStrip2.Items.Clear();
-			toolStrip2.Items.Add(bNoBidders);
-			foreach (DataRow bidder in _view.Data.Bidder.Rows)
-				toolStrip2.Items.Add(new ToolStripButton(bidder["BidderID"].ToString(), null, bidders_Click) { Tag = bidder["BidderID"] });
 		}
 
 		void ILotView.SetLotName(string value){
@@ -264,6 +261,10 @@ namespace Auction.AuctionWin {
 		public Panel panel1;
 		public ToolStrip toolStrip2;
 		public ToolStripButton bNoBidders;
+		/// <summary>
+		/// Number of the bidder whose bid is taken.
+		/// </summary>
+		public ToolStripTextBox fBidderNumber;
 
 		/// <summary> 
 		/// Required method for Designer support - do not modify 
@@ -281,12 +282,14 @@ namespace Auction.AuctionWin {
 			this.panel1 = new Panel();
 			this.toolStrip2 = new ToolStrip();
 			this.bNoBidders = new ToolStripButton();
+			this.fBidderNumber = new ToolStripTextBox();
 			this.SuspendLayout();
 			// 
 			// toolStrip1
 			// 
 			this.toolStrip1.Dock = DockStyle.Top;
 			this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
+			this.toolStrip1.LayoutStyle = ToolStripLayoutStyle.Flow;
 			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.bClose, this.lCaption });
 			this.toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.toolStripButton1.Text = "Отмена продажи";
@@ -315,11 +318,15 @@ namespace Auction.AuctionWin {
 			this.toolStrip2.Dock = DockStyle.Fill;
 			this.toolStrip2.GripStyle = ToolStripGripStyle.Hidden;
 			this.toolStrip2.LayoutStyle = ToolStripLayoutStyle.Flow;
+			this.toolStrip2.Items.Add(new ToolStripLabel("Участник №"));
+			this.toolStrip2.Items.Add(this.fBidderNumber);
+			this.fBidderNumber.AutoSize = false;
+			this.fBidderNumber.Width = 60;
+			this.toolStrip2.Items.Add(new ToolStripButton("Ставка принята", null, this.bidders_Click));
 			this.toolStrip2.Items.Add(this.bNoBidders);
 			this.bNoBidders.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bNoBidders.Text = "Нет участников";
 			this.bNoBidders.ToolTipText = "Больше никто не поднимает цену: лот продан последнему участнику";
-			this.bNoBidders.Tag = Lot.LotOwnerNumber;
 			this.bNoBidders.Click += new EventHandler(this.bidders_Click);
 			// 
 			// TorgControlPanel

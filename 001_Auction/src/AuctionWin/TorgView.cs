@@ -12,7 +12,6 @@ namespace Auction.AuctionWin
     {
         private readonly FactoryBase _factory;
         private readonly bool _disableSubtitles;
-        public readonly AuctionData Data;
         public readonly Lot Lot;
         public readonly LotControl Control;
         public readonly TorgForm Form;
@@ -26,7 +25,6 @@ namespace Auction.AuctionWin
         {
             _factory = factory;
             _disableSubtitles = disableSubtitles;
-            Data = data;
             Lot = factory.GetLot(data, lotRow);
             Lot.LotState = factory.GetLotState(Lot);
             Control = factory.GetLotControl(Lot);

@@ -29,6 +29,9 @@ namespace Auction.AuctionWin.TSWizards
         {
             TopLevel = false;
             FormBorderStyle = FormBorderStyle.None;
+            // The size of the wizard's page area, so that the pages' anchored controls keep their
+            // places when the page fills it.
+            ClientSize = new Size(800, 700);
             Dock = DockStyle.Fill;
             Banner = new Label { Dock = DockStyle.Top, Height = 40, Font = new Font("Tahoma", 12F, FontStyle.Bold), TextAlign = ContentAlignment.MiddleLeft };
             buttonPrev = new Button { Text = "< Назад", Size = new Size(100, 28), Location = new Point(420, 8), Anchor = AnchorStyles.Top | AnchorStyles.Right };

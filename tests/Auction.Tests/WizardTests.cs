@@ -1,0 +1,178 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Auction.Auction549;
+using Auction.Auction585;
+using Auction.AuctionWin;
+using Auction.AuctionWin.TSWizards;
+using Auction.Main.SaleInfo;
+using Xunit;
+
+namespace Auction.Tests
+{
+    /// <summary>
+    /// The main window from the program's start, walked page by page.
+    /// </summary>
+    public class WizardTests
+    {
+        private static AuctionWizard Open(params string[] args)
+        {
+            AuctionWizard wizard = Program.CreateWizard(args);
+            wizard.Show();
+            return wizard;
+        }
+
+        private static void Register(AuctionWizard wizard, string okpo = "12345678")
+        {
+            foreach (string box in new[] { "textBoxNaimen", "textBoxFIO", "textBoxCity", "textBoxRaion" })
+                Trading.Field<TextBox>(wizard.CurrentStep, box).Text = "1";
+            Trading.Field<TextBox>(wizard.CurrentStep, "textBoxOKPO").Text = okpo;
+            wizard.Next();
+        }
+
+        /// <summary>
+        /// Registered, through the intro and mode pages to the start page.
+        /// </summary>
+        private static StepAuctionStart ToStart(AuctionWizard wizard)
+        {
+            Register(wizard);
+            wizard.Next();
+            wizard.Next();
+            return (StepAuctionStart)wizard.CurrentStep;
+        }
+
+        private static void Press(AuctionWizard wizard, Keys key)
+        {
+            Trading.Call(wizard, "MainForm_KeyDown", wizard, new KeyEventArgs(Keys.Control | key));
+        }
+
+        [Fact]
+        public void TheProgramStartsOnTheTypeNamedOrOnTheFirstOverItsBackground()
+        {
+            Assert.IsType<Factory549>(Program.CreateWizard(new[] { "549" }).Auction.Factory);
+            using (AuctionWizard wizard = Open("no such type"))
+            {
+                Assert.IsType<Factory585>(wizard.Auction.Factory);
+                Assert.Equal("Многолотовая продажа минеральных строительных смесей", wizard.Text);
+                Assert.True(wizard.backWnd.Visible);
+                Assert.IsType<StepEnterSerial>(wizard.CurrentStep);
+            }
+        }
+
+        [Fact]
+        public void TheRegistrationPageWantsEveryFieldAndEightDigitsOfOkpo()
+        {
+            using (AuctionWizard wizard = Open())
+            {
+                Assert.Contains("Не введено значение обязательного поля!", Trading.Answer(wizard.Next));
+                Assert.Contains("Код ОКПО должен содержать не менее 8 цифр!", Trading.Answer(() => Register(wizard, "1234567")));
+                Assert.IsType<StepEnterSerial>(wizard.CurrentStep);
+                Assert.Null(wizard.ClientInfo);
+
+                var letter = new KeyPressEventArgs('a');
+                var digit = new KeyPressEventArgs('7');
+                Trading.Call(wizard.CurrentStep, "IsSnumberKeyPress", null, letter);
+                Trading.Call(wizard.CurrentStep, "IsSnumberKeyPress", null, digit);
+                Assert.Equal((true, false), (letter.Handled, digit.Handled));
+
+                Register(wizard);
+                Assert.True(wizard.ClientInfo.IsLastStepClient);
+                Assert.IsType<StepIntro>(wizard.CurrentStep);
+                Assert.True(wizard.CurrentStep.IsEnableNext);
+            }
+        }
+
+        [Fact]
+        public void TheModePageDescribesAndRecordsTheModeChosen()
+        {
+            using (AuctionWizard wizard = Open())
+            {
+                Register(wizard);
+                wizard.Next();
+                var mode = Assert.IsType<StepMode>(wizard.CurrentStep);
+                Trading.Field<RadioButton>(mode, "radio_Passwrd").PerformClick();
+                Assert.StartsWith("Режим предварительного ввода", Trading.Field<Label>(mode, "label1").Text);
+                Assert.Equal(SaleInfoMode.ConstModeNoInterior, wizard.ClientInfo.Mode);
+                Trading.Field<RadioButton>(mode, "radio_Interior").PerformClick();
+                Assert.StartsWith("Режим проведения торгов", Trading.Field<Label>(mode, "label1").Text);
+                Assert.Equal(SaleInfoMode.ConstModeInterior, wizard.ClientInfo.Mode);
+            }
+        }
+
+        [Fact]
+        public void TheStartPageShowsTheCurrentLotAndFinishTradesIt()
+        {
+            AuctionWizard wizard = Program.CreateWizard(new string[0]);
+            wizard.Auction.Data.Lot.Rows.Add(1, "Лот 3", "Партия смеси", 1234.6m, 50m, 0);
+            wizard.Show();
+            StepAuctionStart start = ToStart(wizard);
+            Assert.Equal((1235m).ToString(), start.fStartPrice.Text);
+            Assert.Equal("Лот 3: Партия смеси", start.lDescription.Text);
+            Assert.Equal("Лот 3", start.fLotName.Text);
+
+            start.fLotName.Text = "Лот 4";
+            wizard.Next();
+            TorgForm form = Application.OpenForms.OfType<TorgForm>().Last();
+            Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот 4" && !(f is TorgForm));
+            Assert.Contains("аукцион запущен", Trading.Field<ToolStripLabel>(panelWindow.Controls[0], "lCaption").Text);
+            form.Close();
+            panelWindow.Close();
+            wizard.Dispose();
+        }
+
+        [Fact]
+        public void FinishInThePreEntryModeSavesTheAuction()
+        {
+            string file = Path.GetTempFileName();
+            using (AuctionWizard wizard = Open())
+            {
+                StepAuctionStart start = ToStart(wizard);
+                wizard.ClientInfo.SetEnterType(SaleInfoType.ConstSaleStandart, SaleInfoMode.ConstModeNoInterior);
+                wizard.saveFileDialog.FileName = file;
+                start.fLotName.Text = "Лот 5";
+                start.fStartPrice.Text = "900";
+                wizard.Next();
+                Assert.Contains("<LotName>Лот 5</LotName>", File.ReadAllText(file));
+                Assert.Contains("<MinOffer>900</MinOffer>", File.ReadAllText(file));
+            }
+        }
+
+        [Fact]
+        public void TheShortcutsSaveOpenRestartAndShowThePrintSettings()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "shortcuts.adb");
+            File.Delete(file);
+            using (AuctionWizard wizard = Open())
+            {
+                ToStart(wizard);
+                wizard.Auction.Data.Lot.Rows.Add(2, "Лот 6", "", 700m, 7m, 0);
+                Assert.NotEmpty(Trading.Answer(() => Press(wizard, Keys.S), file));
+                Assert.True(File.Exists(file));
+
+                wizard.Auction.Data.Lot.Clear();
+                wizard.openFileDialog.FileName = file;
+                Trading.Answer(() => Press(wizard, Keys.N));
+                Assert.Equal(new[] { "", "Лот 6" }, wizard.Auction.Data.Lot.Rows.Cast<AuctionData.LotRow>().Select(r => r.LotName));
+                Assert.IsType<StepIntro>(wizard.CurrentStep);
+
+                wizard.Next();
+                Press(wizard, Keys.E);
+                Assert.IsType<StepIntro>(wizard.CurrentStep);
+                Press(wizard, Keys.P);
+                Assert.True(wizard.r.Visible);
+            }
+        }
+
+        [Fact]
+        public void NewLotsAndBiddersGetTheWizardsDefaults()
+        {
+            using (AuctionWizard wizard = Open())
+            {
+                var lot = (AuctionData.LotRow)wizard.Auction.Data.Lot.NewRow();
+                Assert.Equal((-1, "", 10m, 1m, 0), ((int)lot["LotID"], lot.LotName, lot.MinOffer, lot.Step, (int)lot["MaxBidderCount"]));
+                var bidder = wizard.Auction.Data.Bidder.NewRow();
+                Assert.Equal((-1, ""), ((int)bidder["BidderID"], (string)bidder["LastName"]));
+            }
+        }
+    }
+}
