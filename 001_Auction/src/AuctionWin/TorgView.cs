@@ -19,7 +19,7 @@ namespace Auction.AuctionWin
         /// <summary>
         /// Window that holds the control panel.
         /// </summary>
-        public readonly Form PanelWindow = new Form();
+        private readonly Form _panelWindow = new Form();
 
         public TorgView(FactoryBase factory, AuctionData data, AuctionData.LotRow lotRow, bool disableSubtitles)
         {
@@ -33,10 +33,10 @@ namespace Auction.AuctionWin
             Control.AttachView(Form);
             Control.AttachView(Panel);
             Control.LotEvent += ShowMessages;
-            PanelWindow.Text = Lot.Name;
-            PanelWindow.ClientSize = Panel.Size;
+            _panelWindow.Text = Lot.Name;
+            _panelWindow.ClientSize = Panel.Size;
             Panel.Dock = DockStyle.Fill;
-            PanelWindow.Controls.Add(Panel);
+            _panelWindow.Controls.Add(Panel);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Auction.AuctionWin
             Control.Initialize();
             Control.StartTrade();
             Form.Show();
-            PanelWindow.Show();
+            _panelWindow.Show();
         }
 
         public void SetZoom(int zoom)
@@ -58,7 +58,7 @@ namespace Auction.AuctionWin
         public void Close()
         {
             Form.Close();
-            PanelWindow.Close();
+            _panelWindow.Close();
         }
 
         private void ShowMessages(object sender, LotEventArgs e)

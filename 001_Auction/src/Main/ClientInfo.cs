@@ -13,12 +13,13 @@ namespace Auction.Main.Info
         /// </summary>
         public bool IsLastStepClient { get; internal set; }
 
-        public SaleInfoType Type { get; private set; }
         public SaleInfoMode Mode { get; private set; }
 
+        /// <summary>
+        /// Records the sale's kind (only the standard one exists) and its mode.
+        /// </summary>
         public void SetEnterType(SaleInfoType type, SaleInfoMode mode)
         {
-            Type = type;
             Mode = mode;
         }
     }
