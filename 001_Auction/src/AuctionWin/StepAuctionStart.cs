@@ -101,11 +101,10 @@ namespace Auction.AuctionWin
     }
 
     /// <summary>
-    /// Shows the current lot's start price and description again when the page is activated.
+    /// Shows the current lot's description again when the page is activated.
     /// </summary>
     private void UIThreadChangeLabels(object sender, EventArgs e)
     {
-      this.fStartPrice.Text = Math.Round(AppServerImp.Context.LotScheme.Price).ToString();
       this.lDescription.Text = AppServerImp.Context.LotScheme.ToStringFormat(AppConvert.LOT_DESCRIPTION_FORMAT_SRV);
     }
 
