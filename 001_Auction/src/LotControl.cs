@@ -220,15 +220,12 @@ namespace Auction
                     la.DateTime.ToString("HH:mm:ss"), Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));
             }
 
-            // Runs after every path. ShowResult comes before the batch. EndBatchUpdate comes last,
-            // so the controls are enabled again after Notify(LotEnd) disabled them.
+            // Runs after every path. Notify(LotEnd) resets the views and disables their controls,
+            // so a sold lot takes no further bid.
             if (_lot.IsClosed || la.LotAction == LotAction.LotEnd)
             {
                 ShowResult(_lot.Name, _lot.FirstBidderDescription, Utils.FormatMoney(_lot.Price, _lot.Currency));
-                BeginBatchUpdate();
                 Notify(LotAction.LotEnd);
-                ResetConrol();
-                EndBatchUpdate();
             }
         }
 

@@ -40,6 +40,49 @@ namespace Auction.Tests
             Assert.Null(alone.GetMessage(LotAction.LotInit));
             Assert.Equal("Арендодатель подписал контракт с участником. Аукцион окончен.",
                 factory.GetShortMessages(LotAction.ArendatorDisposedAndNoCompetitors, lot, 5).GetMessage(LotAction.PriceAccepted));
+            Assert.Equal("Арендодатель отказался подписать контракт с участником. Аукцион окончен.",
+                factory.GetShortMessages(LotAction.ArendatorDisposedAndNoCompetitors, lot, 5).GetMessage(LotAction.PriceNotAccepted));
+        }
+
+        /// <summary>
+        /// The bid of this bidder at the price typed in the "Ввести вручную..." dialog, or cancelled.
+        /// </summary>
+        private static void EnterPrice(TorgView view, int bidder, decimal price, bool cancel = false)
+        {
+            view.Panel.fBidderNumber.Text = bidder.ToString();
+            Trading.Answer(() => Trading.Click(view.Panel, "Ввести вручную..."), null, dialog =>
+            {
+                ((EnterPrice)dialog).fPrice.Value = price;
+                (cancel ? dialog.CancelButton : dialog.AcceptButton).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void The585AuctioneerEntersThePricesAndTheLotIsSoldAtTheLast()
+        {
+            TorgView view = Trading.Start(new RecordingFactory());
+            EnterPrice(view, 7, 1500m);
+            EnterPrice(view, 9, 1600m);
+            EnterPrice(view, 4, 1700m, true);
+            Assert.Equal((2, 9, 1600m), (view.Lot.BidCount, view.Lot.LastBidder, view.Lot.CurrentPrice));
+            view.Panel.bNoBidders.PerformClick();
+            Assert.Contains("лот продан участнику № 9 за 1 600,00 руб.", view.Form().Log.Last().Replace('\u00a0', ' '));
+        }
+
+        [Fact]
+        public void Each585AdditionalPriceHasAButtonUntilTheReset()
+        {
+            TorgView view = Trading.Start(new RecordingFactory());
+            var panel = Assert.IsType<TorgControlPanel585>(view.Panel);
+            panel.SetAditionalPrices(new[] { 1200m, 1300m });
+            panel.SetAditionalPrices(new[] { 1250m });
+            ToolStripSplitButton[] buttons = panel.toolStrip2.Items.OfType<ToolStripSplitButton>().ToArray();
+            Assert.Equal(new[] { "1 250,00 руб." }, buttons.Select(b => b.Text.Replace('\u00a0', ' ')));
+            panel.fBidderNumber.Text = "3";
+            buttons[0].PerformButtonClick();
+            Assert.Equal((3, 1250m), (view.Lot.LastBidder, view.Lot.CurrentPrice));
+            panel.ResetConrol();
+            Assert.Empty(panel.toolStrip2.Items.OfType<ToolStripSplitButton>());
         }
 
         [Fact]
@@ -53,23 +96,40 @@ namespace Auction.Tests
             Assert.Equal(0m.ToString("P1", System.Globalization.CultureInfo.GetCultureInfo("ru-RU")), form.Controls["LfirstStepPercentLabel"].Text);
         }
 
-        [Theory]
-        [InlineData("Спросить")]
-        [InlineData("Отменить")]
-        public void The549PanelsButtonsShowOnlyTheResult(string button)
+        [Fact]
+        public void The549PanelAsksAboutThePriceTypedAndTakesItOnYes()
         {
             TorgView view = Trading.Start(new Factory549());
             var panel = Assert.IsType<TorgControlPanel549>(view.Panel);
             Panel davalec = Trading.Field<Panel>(panel, "DavalecPanel");
             YesNoPanel selector = Trading.Field<YesNoPanel>(panel, "BidderSelectorPanel");
+            YesNoPanel yesNo = Trading.Field<YesNoPanel>(panel, "YesNoPanel");
+            TextBox price = Trading.Field<TextBox>(davalec, "PriceTextBox");
             Assert.Equal((davalec.Location, davalec.Size), (selector.Location, selector.Size));
+            panel.fBidderNumber.Text = "6";
+            System.Action ask = () => davalec.Controls.OfType<Button>().Single(b => b.Text == "Спросить").PerformClick();
 
-            davalec.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
-            Assert.False(davalec.Visible);
-            Assert.False(Trading.Field<YesNoPanel>(panel, "YesNoPanel").Visible);
-            Assert.False(Trading.Field<Panel>(panel, "NepreryvPanel").Visible);
-            Assert.False(Trading.Field<TextBox>(davalec, "PriceTextBox").Enabled);
-            Assert.True(Trading.Field<Panel>(panel, "ResultPanel").Visible);
+            foreach (System.Action no in new System.Action[] { yesNo.bDisAgree.PerformClick, () => Trading.Call(panel, "Отменить_Click", null, System.EventArgs.Empty) })
+            {
+                price.Text = "1500";
+                ask();
+                Assert.Equal((false, true, false), (davalec.Visible, yesNo.Visible, price.Enabled));
+                no();
+                Assert.Equal((true, false, true), (davalec.Visible, yesNo.Visible, price.Enabled));
+            }
+            foreach (string typed in new[] { "", "цена" })
+            {
+                price.Text = typed;
+                ask();
+                yesNo.bAgree.PerformClick();
+            }
+            Assert.Equal(0, view.Lot.BidCount);
+
+            price.Text = "1500";
+            ask();
+            yesNo.bAgree.PerformClick();
+            Assert.Equal((1, 6, 1500m), (view.Lot.BidCount, view.Lot.LastBidder, view.Lot.CurrentPrice));
+            Assert.Equal((true, true), (davalec.Visible, price.Enabled));
         }
 
         [Fact]

@@ -49,15 +49,19 @@ namespace Auction.Tests
         }
 
         [Fact]
-        public void UndoTakesBackTheLastBidAndResumesTheLot()
+        public void UndoTakesBackTheLastBidAndContinueTakesBidsAgain()
         {
             TorgView view = Start();
-            view.Control.PriceAccepted(5, 1100m);
-            view.Control.Undo();
+            Trading.Bid(view, 5);
+            Trading.Click(view.Panel, "Отмена продажи");
             Assert.Equal(0, view.Lot.BidCount);
             Assert.Contains("аукцион по лоту \"Лот 1\" возобновлен", view.Form().Log.Last());
-            view.Control.StartTrade();
+            Assert.False(view.Panel.panel1.Enabled);
+            Trading.Click(view.Panel, "продолжить");
             Assert.Contains("аукцион возобновлен", view.Form().Log.Last());
+            Assert.True(view.Panel.panel1.Enabled);
+            Trading.Bid(view, 8);
+            Assert.Equal((1, 8), (view.Lot.BidCount, view.Lot.LastBidder));
         }
 
         [Fact]
@@ -71,6 +75,13 @@ namespace Auction.Tests
             Assert.True(view.Lot.IsClosed);
             Assert.Contains("лот продан участнику № 5 за 1 100,00 руб.", view.Form().Log.Last().Replace('\u00a0', ' '));
             Assert.Contains("Reset", view.Form().Calls);
+
+            Assert.False(view.Panel.panel1.Enabled);
+            Trading.Click(view.Panel, "продолжить");
+            Trading.Bid(view, 6);
+            Assert.False(view.Panel.panel1.Enabled);
+            Assert.True(view.Lot.IsClosed);
+            Assert.Equal(1, view.Lot.BidCount);
         }
 
         [Fact]
@@ -81,10 +92,12 @@ namespace Auction.Tests
             Assert.Contains(string.Format("шаг аукциона изменен - {0:0.#} %", 9.9m), view.Form().Log.Last());
             Assert.Null(view.Lot.StateInfo);
 
-            view.Control.Undo();
-            view.Control.PriceNotAccepted();
+            Trading.Click(view.Panel, "Отмена продажи");
+            Trading.Click(view.Panel, "продолжить");
+            Trading.Click(view.Panel, "Цена не принята");
             Assert.Equal(LotStateEnum.Wait, view.Lot.State);
-            Assert.Equal("Подтвердите продолжение аукциона нажав кнопку [  продолжить ]", view.Lot.StateInfo);
+            Assert.Equal("Подтвердите продолжение аукциона нажав кнопку [  продолжить ]",
+                Trading.Field<ToolStripLabel>(view.Panel, "lStateInfo").Text);
         }
 
         [Fact]
@@ -117,11 +130,14 @@ namespace Auction.Tests
         }
 
         [Fact]
-        public void TheBackgroundClockShowsTheDateAndTime()
+        public void TheBackgroundClockShowsTheDateAndTheTimeOfDay()
         {
             var background = new Background();
+            string before = DateTime.Now.ToString("HH:mm:ss");
             Trading.Call(background, "timer_Tick", null, EventArgs.Empty);
-            Assert.StartsWith(DateTime.Now.ToShortDateString() + " ", Trading.Field<Label>(background, "label").Text);
+            string shown = Trading.Field<Label>(background, "label").Text;
+            Assert.StartsWith(DateTime.Now.ToShortDateString() + " ", shown);
+            Assert.Contains(shown.Substring(shown.Length - 8), new[] { before, DateTime.Now.ToString("HH:mm:ss") });
         }
     }
 }

@@ -98,9 +98,10 @@ namespace Auction.Tests
 
         /// <summary>
         /// Runs the action and answers each modal window it opens with the window's accept button
-        /// (OK, Open, Save), first giving a file dialog this file name; returns the windows' texts.
+        /// (OK, Open, Save), first giving a file dialog this file name, or with answer when given;
+        /// returns the windows' texts.
         /// </summary>
-        public static List<string> Answer(Action action, string fileName = null)
+        public static List<string> Answer(Action action, string fileName = null, Action<Form> answer = null)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -114,7 +115,9 @@ namespace Auction.Tests
                 ComboBox name = Descendants(modal).Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).FirstOrDefault() as ComboBox;
                 if (fileName != null && name != null)
                     name.Text = fileName;
-                if (modal.AcceptButton != null)
+                if (answer != null)
+                    answer(modal);
+                else if (modal.AcceptButton != null)
                     modal.AcceptButton.PerformClick();
                 else
                     modal.Close();
@@ -137,12 +140,15 @@ namespace Auction.Tests
         }
 
         /// <summary>
-        /// Clicks the panel's tool strip button with this text.
+        /// Clicks the panel's tool strip button with this text, as a user does: a disabled button
+        /// does nothing (Mono's PerformClick would click it all the same).
         /// </summary>
         public static void Click(Control panel, string text)
         {
-            panel.Controls.OfType<Control>().SelectMany(c => c is ToolStrip ? new[] { c } : c.Controls.OfType<ToolStrip>().ToArray())
-                .Cast<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
+            ToolStripItem button = panel.Controls.OfType<Control>().SelectMany(c => c is ToolStrip ? new[] { c } : c.Controls.OfType<ToolStrip>().ToArray())
+                .Cast<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text);
+            if (button.Enabled)
+                button.PerformClick();
         }
     }
 }

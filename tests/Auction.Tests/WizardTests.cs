@@ -24,8 +24,10 @@ namespace Auction.Tests
 
         private static void Register(AuctionWizard wizard, string okpo = "12345678")
         {
-            foreach (string box in new[] { "textBoxNaimen", "textBoxFIO", "textBoxCity", "textBoxRaion" })
-                Trading.Field<TextBox>(wizard.CurrentStep, box).Text = "1";
+            Trading.Field<TextBox>(wizard.CurrentStep, "textBoxNaimen").Text = "ООО Ромашка";
+            Trading.Field<TextBox>(wizard.CurrentStep, "textBoxFIO").Text = "Иванов И.И.";
+            Trading.Field<TextBox>(wizard.CurrentStep, "textBoxCity").Text = "Тула";
+            Trading.Field<TextBox>(wizard.CurrentStep, "textBoxRaion").Text = "Центральный";
             Trading.Field<TextBox>(wizard.CurrentStep, "textBoxOKPO").Text = okpo;
             wizard.Next();
         }
@@ -39,6 +41,16 @@ namespace Auction.Tests
             wizard.Next();
             wizard.Next();
             return (StepAuctionStart)wizard.CurrentStep;
+        }
+
+        /// <summary>
+        /// Whether the page's box refuses this typed key.
+        /// </summary>
+        private static bool Refuses(BaseStep page, string box, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            Trading.Call(Trading.Field<TextBox>(page, box), "OnKeyPress", e);
+            return e.Handled;
         }
 
         private static void Press(AuctionWizard wizard, Keys key)
@@ -66,14 +78,13 @@ namespace Auction.Tests
             {
                 Assert.Contains("Не введено значение обязательного поля!", Trading.Answer(wizard.Next));
                 Assert.Contains("Код ОКПО должен содержать не менее 8 цифр!", Trading.Answer(() => Register(wizard, "1234567")));
+                Assert.Contains("Код ОКПО должен содержать не менее 8 цифр!", Trading.Answer(() => Register(wizard, "abcdefgh")));
                 Assert.IsType<StepEnterSerial>(wizard.CurrentStep);
                 Assert.Null(wizard.ClientInfo);
 
-                var letter = new KeyPressEventArgs('a');
-                var digit = new KeyPressEventArgs('7');
-                Trading.Call(wizard.CurrentStep, "IsSnumberKeyPress", null, letter);
-                Trading.Call(wizard.CurrentStep, "IsSnumberKeyPress", null, digit);
-                Assert.Equal((true, false), (letter.Handled, digit.Handled));
+                Assert.False(Refuses(wizard.CurrentStep, "textBoxNaimen", 'Р'));
+                Assert.False(Refuses(wizard.CurrentStep, "textBoxRaion", ' '));
+                Assert.Equal((true, false), (Refuses(wizard.CurrentStep, "textBoxOKPO", 'a'), Refuses(wizard.CurrentStep, "textBoxOKPO", '7')));
 
                 Register(wizard);
                 Assert.True(wizard.ClientInfo.IsLastStepClient);
@@ -126,8 +137,14 @@ namespace Auction.Tests
             string file = Path.GetTempFileName();
             using (AuctionWizard wizard = Open())
             {
-                StepAuctionStart start = ToStart(wizard);
-                wizard.ClientInfo.SetEnterType(SaleInfoType.ConstSaleStandart, SaleInfoMode.ConstModeNoInterior);
+                Register(wizard);
+                wizard.Next();
+                Trading.Field<RadioButton>(wizard.CurrentStep, "radio_Passwrd").PerformClick();
+                wizard.Next();
+                wizard.Back();
+                Assert.Equal(SaleInfoMode.ConstModeNoInterior, wizard.ClientInfo.Mode);
+                wizard.Next();
+                var start = (StepAuctionStart)wizard.CurrentStep;
                 wizard.saveFileDialog.FileName = file;
                 start.fLotName.Text = "Лот 5";
                 start.fStartPrice.Text = "900";

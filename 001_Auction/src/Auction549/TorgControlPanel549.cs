@@ -43,7 +43,10 @@ namespace Auction.Auction549
         public TorgControlPanel549(TorgView view, LotControl control) : base(view, control)
         {
             DavalecPanel = new PricePanel { Dock = DockStyle.Right, Width = 150 };
-            YesNoPanel = new YesNoPanel { Dock = DockStyle.Right, Width = 150 };
+            YesNoPanel = new YesNoPanel { Dock = DockStyle.Right, Width = 230, Visible = false };
+            YesNoPanel.toolStripCA.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+            YesNoPanel.bAgree.Click += Да_Click;
+            YesNoPanel.bDisAgree.Click += Отменить_Click;
             NepreryvPanel = new Panel { Dock = DockStyle.Right, Width = 100 };
             ResultPanel = new Panel { Dock = DockStyle.Right, Width = 100, Visible = false };
             BidderSelectorPanel = new YesNoPanel();
@@ -63,27 +66,42 @@ namespace Auction.Auction549
         }
 
         /// <summary>
-        /// Hides the bid-entry, yes/no and continuous panels, locks the price box and shows only
-        /// the result panel; Отменить_Click does exactly the same.
+        /// Asks about the price typed in the bid-entry box: shows only the yes/no panel and locks
+        /// the price box.
         /// </summary>
         private void Спросить_Click(object sender, EventArgs e)
         {
             DavalecPanel.Visible = false;
-            YesNoPanel.Visible = false;
+            YesNoPanel.Visible = true;
             SetYesNoButtonText("Да".TranslateLatinToRus());
             DavalecPanel.PriceTextBox.Enabled = false;
             NepreryvPanel.Visible = false;
-            ResultPanel.Visible = true;
+            ResultPanel.Visible = false;
         }
 
+        /// <summary>
+        /// Back to bid entry with the price box enabled; also the yes/no panel's "Нет".
+        /// </summary>
         private void Отменить_Click(object sender, EventArgs e)
         {
-            DavalecPanel.Visible = false;
+            DavalecPanel.Visible = true;
             YesNoPanel.Visible = false;
             SetYesNoButtonText("Да".TranslateLatinToRus());
-            DavalecPanel.PriceTextBox.Enabled = false;
+            DavalecPanel.PriceTextBox.Enabled = true;
             NepreryvPanel.Visible = false;
-            ResultPanel.Visible = true;
+            ResultPanel.Visible = false;
+        }
+
+        /// <summary>
+        /// The yes/no panel's "Да": the price asked about is taken for the bidder whose number is
+        /// entered, and bid entry comes back. A price box that holds no number takes no bid.
+        /// </summary>
+        private void Да_Click(object sender, EventArgs e)
+        {
+            decimal price;
+            if (decimal.TryParse(DavalecPanel.PriceTextBox.Text, out price))
+                AcceptPrice(price);
+            Отменить_Click(sender, e);
         }
 
         public override void EnableControls(bool ДляАукциона, bool ДляДаНетПанели)
@@ -95,6 +113,8 @@ namespace Auction.Auction549
                 // Runs after the base call so it copies DavalecPanel's final position and size.
                 BidderSelectorPanel.Location = DavalecPanel.Location;
                 BidderSelectorPanel.Size = DavalecPanel.Size;
+                DavalecPanel.Enabled = ДляАукциона;
+                YesNoPanel.Enabled = ДляДаНетПанели;
             }
         }
     }

@@ -63,6 +63,7 @@ namespace Auction.Auction585
             // 
             this.fPrice.DecimalPlaces = 2;
             this.fPrice.Location = new System.Drawing.Point(28, 34);
+            this.fPrice.Maximum = new decimal(new int[] { -1, -1, -1, 0 });
             this.fPrice.Name = "fPrice";
             this.fPrice.Size = new System.Drawing.Size(216, 20);
             this.fPrice.TabIndex = 0;

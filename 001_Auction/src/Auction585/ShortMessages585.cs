@@ -128,7 +128,7 @@ namespace Auction.Auction585
 						"Арендодатель отказался подписывать контракт с вами.\nТорги по текущему лоту остановлены.";
 
 				case LotAction.ArendatorDisposedAndNoCompetitors:
-					return "The Arendator rejected the contract offer. The auction is over.";
+					return "Арендодатель отказался подписать контракт с участником. Аукцион окончен.";
                 default:
                     return null;
             }

@@ -1,11 +1,12 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Auction.AuctionWin;
 
 namespace Auction.Auction585 {
 	/// <summary>
-	/// Variant of the base panel that overrides only reset, additional prices and bidder list
-	/// items.
+	/// Variant of the base panel where the auctioneer enters the price: "Ввести вручную..." and
+	/// one button per additional price take a price for the bidder whose number is entered.
 	/// </summary>
 	public class TorgControlPanel585 : TorgControlPanel {
 		#region Constants
@@ -19,13 +20,31 @@ namespace Auction.Auction585 {
 		private decimal fieldswitch;
 
 		public TorgControlPanel585(TorgView view, LotControl control) : base(view, control){
+			tabCts = new List<ToolStripSplitButton>();
+			toolStrip2.Items.Add(new ToolStripButton(кнопкаВвЦенуВручную, null, bEnterPrice_Click));
+		}
+
+		/// <summary>
+		/// The price typed in EnterPrice is taken; Cancel takes none.
+		/// </summary>
+		private void bEnterPrice_Click(object sender, EventArgs e){
+			using (EnterPrice dialog = new EnterPrice()){
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					AcceptPrice(dialog.fPrice.Value);
+			}
 		}
 
 		#region Реализация интерфейса из базового класса
 
 		#region ResetConrol
 
+		/// <summary>
+		/// Removes the additional prices' buttons.
+		/// </summary>
 		public override void ResetConrol(){
+			foreach (ToolStripSplitButton button in tabCts)
+				toolStrip2.Items.Remove(button);
+			tabCts.Clear();
 		}
 		#endregion
 
@@ -33,9 +52,16 @@ namespace Auction.Auction585 {
 
 		/// <summary>
 		/// Replaces the base virtual method; callers going through ILotView reach it through the
-		/// base explicit implementation.
+		/// base explicit implementation. The earlier prices' buttons give way to one per price.
 		/// </summary>
 		public override void SetAditionalPrices(decimal[] prices){
+			ResetConrol();
+			foreach (decimal price in prices){
+				ToolStripSplitButton button = new ToolStripSplitButton(Utils.FormatMoney(price, _view.Lot.Currency));
+				button.ButtonClick += delegate { AcceptPrice(price); };
+				tabCts.Add(button);
+				toolStrip2.Items.Add(button);
+			}
 		}
 
 		#endregion

@@ -33,8 +33,7 @@ namespace Auction.AuctionWin
 
         void timer_Tick(object sender, EventArgs e)
         {
-            // "hh" is the 12-hour format with no AM/PM marker, so 14:05:09 is shown as 02:05:09.
-            label.Text = DateTime.Now.ToShortDateString()+" "+DateTime.Now.ToString("hh:mm:ss");
+            label.Text = DateTime.Now.ToShortDateString()+" "+DateTime.Now.ToString("HH:mm:ss");
         }
 
         void label_Click(object sender, EventArgs e)

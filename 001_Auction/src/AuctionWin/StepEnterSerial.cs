@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -51,9 +52,8 @@ namespace Auction.AuctionWin
 		#region Event handlers
 
 		/// <summary>
-		/// Shared KeyPress handler for the four free-text boxes. Despite the handler name, it lets
-		/// through only digits and backspace (char 8); every other key is swallowed by setting
-		/// Handled.
+		/// KeyPress handler of the OKPO box: it lets through only digits and backspace (char 8);
+		/// every other key is swallowed by setting Handled.
 		/// </summary>
 		private void IsSnumberKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
@@ -83,10 +83,10 @@ namespace Auction.AuctionWin
 		
 		private void textBoxOKPO_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-            // Leading and trailing spaces are not counted. With MaxLength 11, the accepted length
-            // is 8 to 11 characters. This box has no KeyPress filter, so non-digits are not
-            // blocked here.
-            if (textBoxOKPO.Text.Trim().Length < 8)
+            // Leading and trailing spaces are not counted. With MaxLength 11, the accepted code
+            // is 8 to 11 digits; pasted text passes the KeyPress filter, so digits are checked here.
+            string okpo = textBoxOKPO.Text.Trim();
+            if (okpo.Length < 8 || !okpo.All(char.IsDigit))
             {
                 MessageBox.Show("Код ОКПО должен содержать не менее 8 цифр!", "Установка программы",
 			    MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -191,7 +191,6 @@ namespace Auction.AuctionWin
 			this.textBoxNaimen.Text = "";
 			this.textBoxNaimen.MaxLength = 300;
 			this.textBoxNaimen.Visible = ((bool)(resources.GetObject("textBoxNaimen.Visible")));
-			this.textBoxNaimen.KeyPress+=new System.Windows.Forms.KeyPressEventHandler(this.IsSnumberKeyPress);
 			this.textBoxNaimen.Leave += new System.EventHandler(this.OnTestingSn);
 			this.textBoxNaimen.Validating += new System.ComponentModel.CancelEventHandler(this.TextBoxValidating);
 
@@ -211,7 +210,6 @@ namespace Auction.AuctionWin
 			this.textBoxFIO.TabIndex = ((int)(resources.GetObject("textBoxFIO.TabIndex")));
 			this.textBoxFIO.Text = "";
 			this.textBoxFIO.Visible = ((bool)(resources.GetObject("textBoxFIO.Visible")));
-			this.textBoxFIO.KeyPress+=new System.Windows.Forms.KeyPressEventHandler(this.IsSnumberKeyPress);
 			this.textBoxFIO.Leave += new System.EventHandler(this.OnTestingSn);
 			this.textBoxFIO.Validating += new System.ComponentModel.CancelEventHandler(this.TextBoxValidating);
 
@@ -231,7 +229,6 @@ namespace Auction.AuctionWin
 			this.textBoxCity.TabIndex = ((int)(resources.GetObject("textBoxCity.TabIndex")));
 			this.textBoxCity.Text = "";
 			this.textBoxCity.Visible = ((bool)(resources.GetObject("textBoxCity.Visible")));
-			this.textBoxCity.KeyPress+=new System.Windows.Forms.KeyPressEventHandler(this.IsSnumberKeyPress);
 			this.textBoxCity.Leave += new System.EventHandler(this.OnTestingSn);
 			this.textBoxCity.Validating += new System.ComponentModel.CancelEventHandler(this.TextBoxValidating);
 			//textBoxRaion
@@ -250,7 +247,6 @@ namespace Auction.AuctionWin
 			this.textBoxRaion.Text = "";
 			this.textBoxRaion.MaxLength = 300;
 			this.textBoxRaion.Visible = ((bool)(resources.GetObject("textBoxRaion.Visible")));
-			this.textBoxRaion.KeyPress+=new System.Windows.Forms.KeyPressEventHandler(this.IsSnumberKeyPress);
 			this.textBoxRaion.Leave += new System.EventHandler(this.OnTestingSn);
 			this.textBoxRaion.Validating += new System.ComponentModel.CancelEventHandler(this.TextBoxValidating);
 			//labelNaimen
@@ -327,6 +323,7 @@ namespace Auction.AuctionWin
 			this.textBoxOKPO.TabIndex = ((int)(resources.GetObject("textBoxOKPO.TabIndex")));
 			this.textBoxOKPO.Text = "";
 			this.textBoxOKPO.Visible = ((bool)(resources.GetObject("textBoxOKPO.Visible")));
+			this.textBoxOKPO.KeyPress+=new System.Windows.Forms.KeyPressEventHandler(this.IsSnumberKeyPress);
 			this.textBoxOKPO.Validating += new System.ComponentModel.CancelEventHandler(this.textBoxOKPO_Validating);
 			// 
 			// labelOKPO

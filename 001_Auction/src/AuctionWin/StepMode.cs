@@ -56,12 +56,12 @@ namespace Auction.AuctionWin
 		#region Event handlers
 
         /// <summary>
-        /// On entering the page, the mode is reset to live bidding to match the radio button that
-        /// is checked by default. Back is disabled.
+        /// On entering the page, the mode follows the radio button that is checked, so coming back
+        /// to the page keeps the mode chosen. Back is disabled.
         /// </summary>
         private void DefiningStep(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            ClientInfo.SetEnterType(SaleInfoType.ConstSaleStandart, SaleInfoMode.ConstModeInterior);
+            OnClick();
             IsEnableNext = true;
             IsEnableBack = false;
         }

@@ -30,6 +30,23 @@ namespace Auction.AuctionWin {
 
 		protected void bUndo_Click(object sender, EventArgs e){
 			_control.Undo();
+			ShowStateInfo();
+		}
+
+		/// <summary>
+		/// Resumes the trade that "Отмена продажи" stopped; a sold lot stays closed.
+		/// </summary>
+		protected void bContinue_Click(object sender, EventArgs e){
+			if (!_view.Lot.IsClosed)
+				_control.StartTrade();
+			ShowStateInfo();
+		}
+
+		/// <summary>
+		/// Shows the line the lot control wrote for the auctioneer, after each of the panel's actions.
+		/// </summary>
+		protected void ShowStateInfo(){
+			lStateInfo.Text = _view.Lot.StateInfo;
 		}
 
 		protected void bClose_Click(object sender, EventArgs e){
@@ -38,6 +55,7 @@ namespace Auction.AuctionWin {
 
 		protected void bPriceNotAccepted_Click(object sender, EventArgs e){
 			_control.PriceNotAccepted();
+			ShowStateInfo();
 		}
 
 		protected void bZoomPlus_Click(object sender, EventArgs e){
@@ -54,12 +72,23 @@ namespace Auction.AuctionWin {
 		/// last one.
 		/// </summary>
 		protected void bidders_Click(object sender, EventArgs e){
+			if (sender == bNoBidders){
+				_control.PriceAccepted(Lot.LotOwnerNumber, _currentPrice + _currentStep);
+				ShowStateInfo();
+			}
+			else
+				AcceptPrice(_currentPrice + _currentStep);
+		}
+
+		/// <summary>
+		/// The bidder whose number is entered takes this price; without a number no bid is taken.
+		/// </summary>
+		protected void AcceptPrice(decimal price){
 			int bidder;
-			if (sender == bNoBidders)
-				bidder = Lot.LotOwnerNumber;
-			else if (!int.TryParse(fBidderNumber.Text, out bidder))
+			if (!int.TryParse(fBidderNumber.Text, out bidder))
 				return;
-			_control.PriceAccepted(bidder, _currentPrice + _currentStep);
+			_control.PriceAccepted(bidder, price);
+			ShowStateInfo();
 		}
 
 		protected void ChangeZoom(int newZoom){
@@ -254,6 +283,8 @@ namespace Auction.AuctionWin {
 		private ToolStripButton toolStripButton2;
 		private ToolStripButton bClose;
 		private ToolStripButton bZoomMinus;
+		private ToolStripButton bContinue;
+		private ToolStripLabel lStateInfo;
 		private ToolStrip toolStrip3;
 		/// <summary>
 		/// Public so that code outside the panel can reach these designer controls directly.
@@ -279,6 +310,8 @@ namespace Auction.AuctionWin {
 			this.bClose = new ToolStripButton();
 			this.toolStrip3 = new ToolStrip();
 			this.bZoomMinus = new ToolStripButton();
+			this.bContinue = new ToolStripButton();
+			this.lStateInfo = new ToolStripLabel();
 			this.panel1 = new Panel();
 			this.toolStrip2 = new ToolStrip();
 			this.bNoBidders = new ToolStripButton();
@@ -290,13 +323,16 @@ namespace Auction.AuctionWin {
 			this.toolStrip1.Dock = DockStyle.Top;
 			this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
 			this.toolStrip1.LayoutStyle = ToolStripLayoutStyle.Flow;
-			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.bClose, this.lCaption });
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.bContinue, this.bClose, this.lCaption });
 			this.toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.toolStripButton1.Text = "Отмена продажи";
 			this.toolStripButton1.Click += new EventHandler(this.bUndo_Click);
 			this.toolStripButton2.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.toolStripButton2.Text = "Цена не принята";
 			this.toolStripButton2.Click += new EventHandler(this.bPriceNotAccepted_Click);
+			this.bContinue.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.bContinue.Text = "продолжить";
+			this.bContinue.Click += new EventHandler(this.bContinue_Click);
 			this.bClose.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bClose.Text = "Закрыть";
 			this.bClose.Click += new EventHandler(this.bClose_Click);
@@ -310,6 +346,7 @@ namespace Auction.AuctionWin {
 			this.bZoomMinus.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bZoomMinus.Text = "Мельче";
 			this.bZoomMinus.Click += new EventHandler(this.bZoomMinus_Click);
+			this.toolStrip3.Items.Add(this.lStateInfo);
 			// 
 			// panel1: the bidders' buttons
 			// 

@@ -13,6 +13,8 @@ namespace Auction.AuctionPlus.SellDutch
     public YesNoPanel()
     {
       InitializeComponent();
+      // The buttons' art is a blank placeholder, so they show their texts instead.
+      bAgree.DisplayStyle = bDisAgree.DisplayStyle = ToolStripItemDisplayStyle.Text;
     }
 
     protected override void Dispose(bool disposing)
