@@ -50,7 +50,7 @@ namespace Auction
         /// <summary>Price step set in the lot's data.</summary>
         public decimal Step { get; set; }
         public decimal StartPrice { get; set; }
-        public decimal CurrentStep { get; set; }
+        public virtual decimal CurrentStep { get; set; }
         public int StepN { get; set; }
         public LotStateEnum State { get; set; }
         public string StateInfo { get; set; }

@@ -55,7 +55,10 @@ namespace Auction
         protected virtual string GetMsgMinimalStepValueReached() { return null; }
         protected virtual string GetMsgZeroReached() { return null; }
         protected virtual string GetMsgLotTradeCanceled() { return null; }
-        protected virtual string GetMsgStepValueChanged() { return null; }
+        /// <summary>
+        /// A format: {0} is the wording of the change, {1} its size.
+        /// </summary>
+        protected virtual string GetMsgStepValueChanged() { return "{0} Изменение шага: {1}"; }
         protected virtual string GetMsgOfferToArendator() { return null; }
         protected virtual string GetMsgPriceNotAcceptedByArendator() { return null; }
         protected virtual string GetMsgPriceAcceptedByArendator() { return null; }

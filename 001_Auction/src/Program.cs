@@ -3,6 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Auction.Auction549;
 using Auction.Auction585;
+using Auction.Auction67;
+using Auction.Auction808;
 using Auction.AuctionWin;
 
 namespace Auction
@@ -12,7 +14,7 @@ namespace Auction
         /// <summary>
         /// The auction types the program runs; the first is the one it starts with by default.
         /// </summary>
-        public static readonly FactoryBase[] Factories = { new Factory585(), new Factory549() };
+        public static readonly FactoryBase[] Factories = { new Factory585(), new Factory549(), new Factory67(), new Factory808(), new Factory808A() };
 
         /// <summary>
         /// Starts the main window for the auction type whose id is the first argument, or for the

@@ -97,7 +97,7 @@ namespace Auction.Tests
             Trading.Click(view.Panel, "Цена не принята");
             Assert.Equal(LotStateEnum.Wait, view.Lot.State);
             Assert.Equal("Подтвердите продолжение аукциона нажав кнопку [  продолжить ]",
-                Trading.Field<ToolStripLabel>(view.Panel, "lStateInfo").Text);
+                Trading.Field<Label>(view.Panel, "lStateInfo").Text);
         }
 
         [Fact]

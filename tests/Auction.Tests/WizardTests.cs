@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Auction.Auction549;
 using Auction.Auction585;
+using Auction.Auction67;
 using Auction.AuctionWin;
 using Auction.AuctionWin.TSWizards;
 using Auction.Main.SaleInfo;
@@ -61,8 +62,9 @@ namespace Auction.Tests
         [Fact]
         public void TheProgramStartsOnTheTypeNamedOrOnTheFirstOverItsBackground()
         {
+            Assert.Equal(new[] { "5", "549", "67", "808", "808A" }, Program.Factories.Select(f => f.Id()));
             Assert.IsType<Factory549>(Program.CreateWizard(new[] { "549" }).Auction.Factory);
-            using (AuctionWizard wizard = Open("no such type"))
+            using (AuctionWizard wizard = Open("999"))
             {
                 Assert.IsType<Factory585>(wizard.Auction.Factory);
                 Assert.Equal("Многолотовая продажа минеральных строительных смесей", wizard.Text);
@@ -129,6 +131,23 @@ namespace Auction.Tests
             form.Close();
             panelWindow.Close();
             wizard.Dispose();
+        }
+
+        [Fact]
+        public void Type67HasItsOwnStartPageAndFinishTradesOnItsPanel()
+        {
+            using (AuctionWizard wizard = Open("67"))
+            {
+                StepAuctionStart start = Assert.IsType<StepAuctionStart67>(ToStart(wizard));
+                start.fLotName.Text = "Лот 67";
+                start.fStartPrice.Text = "10000";
+                wizard.Next();
+                Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот 67" && !(f is TorgForm));
+                Assert.IsType<TorgControlPanel67>(panelWindow.Controls[0]);
+                Assert.Contains("аукцион запущен", Trading.Field<ToolStripLabel>(panelWindow.Controls[0], "lCaption").Text);
+                Application.OpenForms.OfType<TorgForm>().Last().Close();
+                panelWindow.Close();
+            }
         }
 
         [Fact]

@@ -1,26 +1,34 @@
-using System.Windows.Forms;
-using Auction.Domain;
-
-using _67KorpusObjects;
 using System.Runtime.CompilerServices;
 namespace Auction.Auction67
 {
     /// <summary>
     /// Lot-panel variant for auction 67, where bids are investment amounts that the tenant accepts
-    /// or rejects; status text is written to ЛОТ.Info.
+    /// or rejects; status text is written to ЛОТ.StateInfo.
     /// </summary>
     public class LotControl67 : LotControl
     {
+        public LotControl67(Lot lot) : base(lot)
+        {
+        }
+
+        /// <summary>
+        /// The control's lot, which Factory67 gives as a Lot67.
+        /// </summary>
+        private Lot67 ЛОТ
+        {
+            get { return (Lot67)_lot; }
+        }
+
         [MethodImpl (MethodImplOptions.NoInlining)]
         public void PriceNotAcceptedByArendator()
         {
-            this.ЛОТ.Info = "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ НЕ ПРИНЯТА АРЕНДАТОРОМ.";
+            this.ЛОТ.StateInfo = "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ НЕ ПРИНЯТА АРЕНДАТОРОМ.";
         }
 
         [MethodImpl (MethodImplOptions.NoInlining)]
         public void PriceAcceptedByArendator()
         {
-            this.ЛОТ.Info = "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ ПРИНЯТА АРЕНДАТОРОМ.";
+            this.ЛОТ.StateInfo = "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ ПРИНЯТА АРЕНДАТОРОМ.";
         }
         
         [MethodImpl (MethodImplOptions.NoInlining)]
@@ -31,6 +39,7 @@ namespace Auction.Auction67
         [MethodImpl (MethodImplOptions.NoInlining)]
         public override void Initialize()
         {
+            base.Initialize();
         }
         
         [MethodImpl (MethodImplOptions.NoInlining)]
@@ -40,7 +49,7 @@ namespace Auction.Auction67
         }
 
         /// <summary>
-        /// Runs the base rejection handling first, then overwrites ЛОТ.Info, so the text from
+        /// Runs the base rejection handling first, then overwrites ЛОТ.StateInfo, so the text from
         /// УменьшитьШаг is what remains shown.
         /// </summary>
         [MethodImpl (MethodImplOptions.NoInlining)]
@@ -52,16 +61,16 @@ namespace Auction.Auction67
         }
 
         /// <summary>
-        /// A negative ИзменениеШагаРоста shows the warning; zero or positive clears ЛОТ.Info to an
+        /// A negative ИзменениеШагаРоста shows the warning; zero or positive clears ЛОТ.StateInfo to an
         /// empty string.
         /// </summary>
         [MethodImpl (MethodImplOptions.NoInlining)]
         public void УменьшитьШаг()
         {
             if (this.ЛОТ.ИзменениеШагаРоста  < 0)
-                this.ЛОТ.Info = "ПРЕДЛОЖЕННАЯ ПРИГЛАШЕННЫМ УЧАСТНИКОМ СУММА ЗА ЛОТ МЕНЬШЕ ЗАПУЩЕННОГО НОВоГО ФОРМАТА. УМЕНЬШИТЕ и повторите!";
+                this.ЛОТ.StateInfo = "ПРЕДЛОЖЕННАЯ ПРИГЛАШЕННЫМ УЧАСТНИКОМ СУММА ЗА ЛОТ МЕНЬШЕ ЗАПУЩЕННОГО НОВоГО ФОРМАТА. УМЕНЬШИТЕ и повторите!";
             else
-                this.ЛОТ.Info = ""; 
+                this.ЛОТ.StateInfo = ""; 
          }
 
 

@@ -1,6 +1,4 @@
 using System;
-using _67KorpusObjects;
-using _67KorpusLot;
 using System.Runtime.CompilerServices;
 namespace Auction.Auction67
 {
@@ -12,14 +10,14 @@ namespace Auction.Auction67
         {
             // Step is 2.5% of the next bid, rounded to whole units with banker's rounding: 10000
             // gives 250, 100 gives 2.5 which rounds to 2.
-            decimal p = Math.Round(Lot.NextBid * 0.025m, 0);
+            decimal p = Math.Round(Lot.CurrentPrice * 0.025m, 0);
             // A negative next bid would give a negative step, so it is clamped to zero.
             return p < 0 ? 0 : p;
         }
         [MethodImpl (MethodImplOptions.NoInlining)]
         protected override decimal GetStartPrice()
         {
-            return Lot.NextBid;
+            return Lot.CurrentPrice;
         }
     }
 

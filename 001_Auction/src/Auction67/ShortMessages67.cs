@@ -1,6 +1,4 @@
 using System;
-using Auction.Domain;
-using _67KorpusObjects;
 using System.Runtime.CompilerServices;
 
 namespace Auction.Auction67
@@ -10,6 +8,18 @@ namespace Auction.Auction67
     /// </summary>
     public class ShortMessages67 : LotMessages
     {
+        public ShortMessages67(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
+        /// <summary>
+        /// The message's lot, which Factory67 gives as a Lot67.
+        /// </summary>
+        private new Lot67 Lot
+        {
+            get { return (Lot67)base.Lot; }
+        }
+
         [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgNothing()
         {

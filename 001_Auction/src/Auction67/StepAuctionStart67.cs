@@ -1,9 +1,6 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using Auction.Domain;
 using Auction.AuctionWin;
-using _67KorpusObjects;
 using System.Runtime.CompilerServices;
 
 namespace Auction.Auction67
@@ -20,19 +17,19 @@ namespace Auction.Auction67
         {
             ИП = new DataGridViewCheckBoxColumn();
             ИП.Name = "ИП";
-            dataGridView1.Columns.Add(ИП);
-            dataGridView1.CellClick += dataGridView1_CellClick;
-            dataGridView1.CellFormatting += dataGridView1_CellFormatting;
+            BiddersListGrid.Columns.Add(ИП);
+            BiddersListGrid.CellClick += dataGridView1_CellClick;
+            BiddersListGrid.CellFormatting += dataGridView1_CellFormatting;
         }
         [MethodImpl (MethodImplOptions.NoInlining)]
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Clicking a checkbox leaves the cell in edit mode, so EndEdit commits the value
-            // before RefreshStateOfControls reads the grid state.
-            if (e.ColumnIndex == dataGridView1.Columns["ИП"].Index)
+            // before RefreshBidders reads the grid state.
+            if (e.ColumnIndex == BiddersListGrid.Columns["ИП"].Index)
             {
-                dataGridView1.EndEdit();
-                RefreshStateOfControls();
+                BiddersListGrid.EndEdit();
+                RefreshBidders();
             }
         }
         [MethodImpl (MethodImplOptions.NoInlining)]

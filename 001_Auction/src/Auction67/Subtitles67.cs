@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using CommonUtils;
 
 namespace Auction.Auction67
 {
@@ -9,6 +8,10 @@ namespace Auction.Auction67
     /// </summary>
     public class Subtitles67 : LotMessages
     {
+        public Subtitles67(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
         /// <summary>
         /// NoInlining keeps each override a separate call, so it still appears as its own frame in
         /// stack traces and profiles.

@@ -1,9 +1,7 @@
-using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 using Auction.AuctionWin;
-using CommonUtils;
 
 namespace Auction.Auction67
 {
@@ -15,6 +13,10 @@ namespace Auction.Auction67
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public class TorgForm67 : TorgForm
     {
+        public TorgForm67(Lot lot, bool disableSubtitles) : base(lot, disableSubtitles)
+        {
+        }
+
         /// <summary>
         /// The step and its percent arrive together. The body is empty, so neither value is stored
         /// or shown.

@@ -1,29 +1,33 @@
-using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Auction.AuctionWin;
-using CommonUtils;
 
 namespace Auction.Auction808
 {
     /// <summary>
-    /// Each override below has an empty body or returns null, so accepted and rejected prices
-    /// change nothing on this panel.
+    /// The price and update overrides pass on to the base control, so accepted and rejected
+    /// prices are handled as in every auction; the result message is null.
     /// </summary>
     public class LotControl808 : LotControl
     {
+        public LotControl808(Lot lot) : base(lot)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void PriceNotAccepted()
         {
+            base.PriceNotAccepted();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void PriceAccepted(int bidder, decimal price)
         {
+            base.PriceAccepted(bidder, price);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void UpdateControls()
         {
+            base.UpdateControls();
         }
 
         /// <summary>

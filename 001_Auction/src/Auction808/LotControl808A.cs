@@ -1,7 +1,4 @@
-using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Auction.AuctionWin;
-using CommonUtils;
 
 namespace Auction.Auction808
 {
@@ -10,6 +7,10 @@ namespace Auction.Auction808
     /// </summary>
     public class LotControl808A : LotControl808
     {
+        public LotControl808A(Lot lot) : base(lot)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string GetResultMessage()
         {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using CommonUtils;
 
 namespace Auction.Auction808
 {
@@ -8,6 +7,10 @@ namespace Auction.Auction808
     /// </summary>
     public class ShortMessages808 : LotMessages
     {
+        public ShortMessages808(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
         /// <summary>
         /// NoInlining keeps each override a distinct call that still appears in stack traces.
         /// </summary>

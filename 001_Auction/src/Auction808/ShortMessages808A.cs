@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using CommonUtils;
 
 namespace Auction.Auction808
 {
@@ -9,6 +8,10 @@ namespace Auction.Auction808
     /// </summary>
     public class ShortMessages808A : ShortMessages808
     {
+        public ShortMessages808A(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
         /// <summary>
         /// This override also returns null, the same as the base class.
         /// </summary>

@@ -178,7 +178,7 @@ namespace Auction.AuctionWin
 		{
 		}
 
-    private void RefreshBidders()
+    protected void RefreshBidders()
     {
     }
 

@@ -284,7 +284,7 @@ namespace Auction.AuctionWin {
 		private ToolStripButton bClose;
 		private ToolStripButton bZoomMinus;
 		private ToolStripButton bContinue;
-		private ToolStripLabel lStateInfo;
+		private Label lStateInfo;
 		private ToolStrip toolStrip3;
 		/// <summary>
 		/// Public so that code outside the panel can reach these designer controls directly.
@@ -311,7 +311,7 @@ namespace Auction.AuctionWin {
 			this.toolStrip3 = new ToolStrip();
 			this.bZoomMinus = new ToolStripButton();
 			this.bContinue = new ToolStripButton();
-			this.lStateInfo = new ToolStripLabel();
+			this.lStateInfo = new Label();
 			this.panel1 = new Panel();
 			this.toolStrip2 = new ToolStrip();
 			this.bNoBidders = new ToolStripButton();
@@ -346,7 +346,11 @@ namespace Auction.AuctionWin {
 			this.bZoomMinus.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bZoomMinus.Text = "Мельче";
 			this.bZoomMinus.Click += new EventHandler(this.bZoomMinus_Click);
-			this.toolStrip3.Items.Add(this.lStateInfo);
+			// 
+			// lStateInfo: the line the lot control writes for the auctioneer
+			// 
+			this.lStateInfo.Dock = DockStyle.Bottom;
+			this.lStateInfo.Height = 32;
 			// 
 			// panel1: the bidders' buttons
 			// 
@@ -369,6 +373,7 @@ namespace Auction.AuctionWin {
 			// TorgControlPanel
 			// 
 			this.Controls.Add(this.panel1);
+			this.Controls.Add(this.lStateInfo);
 			this.Controls.Add(this.toolStrip3);
 			this.Controls.Add(this.toolStrip1);
 			this.Name = "TorgControlPanel";
