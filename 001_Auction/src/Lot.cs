@@ -109,6 +109,14 @@ namespace Auction
         }
 
         /// <summary>
+        /// Price of the last bid, or the start price while there is none.
+        /// </summary>
+        public decimal LastPrice
+        {
+            get { return CurrentPrice; }
+        }
+
+        /// <summary>
         /// Price the lot goes for.
         /// </summary>
         public decimal Price
@@ -176,6 +184,14 @@ namespace Auction
             if (BidCount > 0)
                 Bids.RemoveAt(BidCount - 1);
             State = LotStateEnum.Wait;
+        }
+
+        /// <summary>
+        /// A bidder as the log names the one who bids ("Участник № 5").
+        /// </summary>
+        public static string BidderName(int bidder)
+        {
+            return "Участник № " + bidder;
         }
 
         /// <summary>

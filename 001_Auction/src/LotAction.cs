@@ -2,7 +2,8 @@ namespace Auction
 {
     /// <summary>
     /// What happened to a lot: the events LotControl raises and the actions the auction types'
-    /// messages are written for.
+    /// messages are written for. The factories' StartLot, PriceAccepted, PriceNotAccepted and
+    /// FinishLot are the events LotControl raises under their other names.
     /// </summary>
     public enum LotAction
     {
@@ -12,15 +13,15 @@ namespace Auction
         StepChange,
         LotBidConfirm,
         LotEnd,
-        StartLot,
-        PriceAccepted,
-        PriceNotAccepted,
         RestartLot,
-        FinishLot,
         NewPriceAnnounced,
         BidderWinning,
         ArendatorWinning,
         BidderDisposedAndNoCompetitors,
-        ArendatorDisposedAndNoCompetitors
+        ArendatorDisposedAndNoCompetitors,
+        StartLot = LotInit,
+        PriceAccepted = BidPriceAccepted,
+        PriceNotAccepted = BidPriceNotAccepted,
+        FinishLot = LotEnd
     }
 }

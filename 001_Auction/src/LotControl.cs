@@ -303,12 +303,12 @@ namespace Auction
 
         /// <summary>
         /// Records the bid on the lot, then raises the event with the bidder, the price and the
-        /// lot's bid count as its step.
+        /// lot's bid count as its step: the lot's end when the bid closed the lot.
         /// </summary>
         public virtual void PriceAccepted(int bidder, decimal price)
         {
             _lot.AddBid(bidder, price);
-            LotEvent(null, new LotEventArgs(LotAction.BidPriceAccepted, bidder, price, _lot.BidCount));
+            LotEvent(null, new LotEventArgs(_lot.IsClosed ? LotAction.LotEnd : LotAction.BidPriceAccepted, bidder, price, _lot.BidCount));
         }
 
         /// <summary>

@@ -20,6 +20,18 @@ namespace Auction
         }
 
         /// <summary>
+        /// Texts given whole: the title goes to the trading form, the subtitle to the logs.
+        /// </summary>
+        public LotMessages(string title, string subtitle)
+        {
+            Title = title;
+            Subtitle = subtitle;
+        }
+
+        public string Title { get; private set; }
+        public string Subtitle { get; private set; }
+
+        /// <summary>
         /// The message of the kind that the lot event names, for this message's action.
         /// </summary>
         public string GetMessage(LotAction lotEvent)
@@ -27,13 +39,10 @@ namespace Auction
             switch (lotEvent)
             {
                 case LotAction.LotInit:
-                case LotAction.StartLot:
                     return GetMsgLotTradeBegan();
                 case LotAction.BidPriceAccepted:
-                case LotAction.PriceAccepted:
                     return GetMsgPriceAccepted();
                 case LotAction.BidPriceNotAccepted:
-                case LotAction.PriceNotAccepted:
                     return GetMsgPriceNotAccepted();
                 case LotAction.NewPriceAnnounced:
                     return GetMsgNewPriceAnnounced();
@@ -42,7 +51,6 @@ namespace Auction
                 case LotAction.RestartLot:
                     return GetMsgBidRolledBack();
                 case LotAction.LotEnd:
-                case LotAction.FinishLot:
                     return GetMsgLotTradeFinished();
                 default:
                     return GetMsgNothing();

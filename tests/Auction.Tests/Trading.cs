@@ -16,6 +16,7 @@ namespace Auction.Tests
         public readonly List<string> Calls = new List<string>();
         public readonly List<string> Log = new List<string>();
         public readonly List<LotEventArgs> LotEvents = new List<LotEventArgs>();
+        public readonly List<string> Results = new List<string>();
 
         public override void LotEventHandler(object sender, LotEventArgs e) { LotEvents.Add(e); }
         public override void SetLotName(string value) { Calls.Add("Name " + value); }
@@ -27,6 +28,7 @@ namespace Auction.Tests
         public override void SetStepN(string value) { Calls.Add("StepN " + value); }
         public override void ResetConrol() { Calls.Add("Reset"); }
         public override void AppendLog(string value) { Log.Add(value); }
+        public override void ShowResult(string commonMsg, string result, string note) { Results.Add(commonMsg); }
     }
 
     /// <summary>

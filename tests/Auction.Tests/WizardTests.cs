@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Auction.Auction549;
 using Auction.Auction585;
 using Auction.Auction67;
+using Auction.AuctionPlus.BuyConstStep;
 using Auction.AuctionWin;
 using Auction.AuctionWin.TSWizards;
 using Auction.Main.SaleInfo;
@@ -62,7 +63,7 @@ namespace Auction.Tests
         [Fact]
         public void TheProgramStartsOnTheTypeNamedOrOnTheFirstOverItsBackground()
         {
-            Assert.Equal(new[] { "5", "549", "67", "808", "808A" }, Program.Factories.Select(f => f.Id()));
+            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep" }, Program.Factories.Select(f => f.Id()));
             Assert.IsType<Factory549>(Program.CreateWizard(new[] { "549" }).Auction.Factory);
             using (AuctionWizard wizard = Open("999"))
             {
@@ -133,17 +134,20 @@ namespace Auction.Tests
             wizard.Dispose();
         }
 
-        [Fact]
-        public void Type67HasItsOwnStartPageAndFinishTradesOnItsPanel()
+        [Theory]
+        [InlineData("67", typeof(StepAuctionStart67), typeof(TorgControlPanel67))]
+        [InlineData("BuyConstStep", typeof(StepAuctionStart), typeof(TorgControlPanelBuyConstStep))]
+        public void ATypeGivesItsStartPageAndFinishTradesOnItsPanel(string id, System.Type startPage, System.Type panel)
         {
-            using (AuctionWizard wizard = Open("67"))
+            using (AuctionWizard wizard = Open(id))
             {
-                StepAuctionStart start = Assert.IsType<StepAuctionStart67>(ToStart(wizard));
-                start.fLotName.Text = "Лот 67";
+                StepAuctionStart start = ToStart(wizard);
+                Assert.IsType(startPage, start);
+                start.fLotName.Text = "Лот " + id;
                 start.fStartPrice.Text = "10000";
                 wizard.Next();
-                Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот 67" && !(f is TorgForm));
-                Assert.IsType<TorgControlPanel67>(panelWindow.Controls[0]);
+                Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот " + id && !(f is TorgForm));
+                Assert.IsType(panel, panelWindow.Controls[0]);
                 Assert.Contains("аукцион запущен", Trading.Field<ToolStripLabel>(panelWindow.Controls[0], "lCaption").Text);
                 Application.OpenForms.OfType<TorgForm>().Last().Close();
                 panelWindow.Close();

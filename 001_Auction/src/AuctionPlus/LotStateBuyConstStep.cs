@@ -16,11 +16,11 @@ namespace Auction.AuctionPlus
     }
 
     /// <summary>
-    /// The start price comes from the lot itself, so Lot must be a LotBuyConstStep.
+    /// The start price comes from the lot itself: the price the start page writes.
     /// </summary>
     protected override decimal GetStartPrice()
     {
-      return (Lot as LotBuyConstStep).LotPrice;
+      return Lot.MinPrice;
     }
   }
 }

@@ -61,13 +61,19 @@ namespace Auction.AuctionWin
             _panelWindow.Close();
         }
 
+        /// <summary>
+        /// Messages given whole show their title on the form and their subtitle in the logs; an
+        /// empty text shows nothing.
+        /// </summary>
         private void ShowMessages(object sender, LotEventArgs e)
         {
-            string subtitle = _factory.GetSubtitles(e.LotAction, Lot, e.FirstBidder).GetMessage(e.LotAction);
-            if (subtitle != null && !_disableSubtitles)
-                Form.ShowResult(subtitle, null, null);
-            string message = _factory.GetShortMessages(e.LotAction, Lot, e.FirstBidder).GetMessage(e.LotAction);
-            if (message != null)
+            LotMessages subtitles = _factory.GetSubtitles(e.LotAction, Lot, e.FirstBidder);
+            string subtitle = subtitles.Title ?? subtitles.GetMessage(e.LotAction);
+            if (!string.IsNullOrEmpty(subtitle) && !_disableSubtitles)
+                Form.ShowResult(subtitle, subtitles.Subtitle, null);
+            LotMessages messages = _factory.GetShortMessages(e.LotAction, Lot, e.FirstBidder);
+            string message = messages.Subtitle ?? messages.GetMessage(e.LotAction);
+            if (!string.IsNullOrEmpty(message))
             {
                 Form.AppendLog(message);
                 Panel.AppendLog(message);

@@ -40,7 +40,7 @@ namespace Auction.AuctionPlus.BuyConstStep
 
     private void InitializeComponent()
     {
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EnterPriceStart));
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EnterPrice));
       fPrice = new NumericUpDown();
       okButton = new System.Windows.Forms.Button();
       cancelButton = new System.Windows.Forms.Button();
@@ -106,7 +106,6 @@ namespace Auction.AuctionPlus.BuyConstStep
       Controls.Add(okButton);
       Controls.Add(cancelButton);
       FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-      Icon = ((System.Drawing.Icon) (resources.GetObject("$this.Icon")));
       MaximizeBox = false;
       MinimizeBox = false;
       Name = "EnterPriceStart";

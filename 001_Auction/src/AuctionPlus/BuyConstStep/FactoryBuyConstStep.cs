@@ -167,18 +167,17 @@ namespace Auction.AuctionPlus.BuyConstStep
 
     public override UserControl GetSettingsForm()
     {
-      var settings = new SettingsBuyConstStep();
-      return settings;
+      return null;
     }
 
     public override StepLotList GetStepLotList()
     {
-      return new StepLotListBuyConstStep();
+      return null;
     }
 
     public override StepAuctionStart GetStepAuctionStart()
     {
-      return new StepAuctionStartBuyConstStep();
+      return new StepAuctionStart();
     }
 
     /// <summary>
@@ -229,7 +228,8 @@ namespace Auction.AuctionPlus.BuyConstStep
 
           subtitle = "";
           break;
-        // Any action not listed is treated as a program error rather than shown as blank text.
+        // Any action not listed is treated as a program error rather than shown as blank text;
+        // every event LotControl raises is listed.
         default:
           throw new ApplicationException("Неизвестный код");
       }
@@ -258,9 +258,9 @@ namespace Auction.AuctionPlus.BuyConstStep
                                    Lot.BidderName(item.LastBidder) + ", " + item.LastPrice + " руб;&#xD;&#xA;");
           }
         case LotAction.StartLot:
-          // Zero means no first bidder, so the entry stays empty.
-          if (firstBidder != 0)
-            return new LotMessages(firstBidder.ToString(), Bidder_И_П(firstBidder) + "вводит первым;&#xD;&#xA;");
+          // Zero, or the core's NoBidFirstNumber, means no first bidder, so the entry stays empty.
+          if (firstBidder > 0)
+            return new LotMessages(firstBidder.ToString(), Lot.BidderName(firstBidder) + "вводит первым;&#xD;&#xA;");
           else
             return new LotMessages("", "");
         // Unlisted actions give an empty entry instead of an error, unlike GetSubtitles.

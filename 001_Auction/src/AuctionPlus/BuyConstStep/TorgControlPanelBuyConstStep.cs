@@ -14,6 +14,11 @@ namespace Auction.AuctionPlus.BuyConstStep
         private List<ToolStripSplitButton> splitButtonsList;
         decimal privateStepValue;
 
+        public TorgControlPanelBuyConstStep(TorgView view, LotControl control) : base(view, control)
+        {
+            toolStrip2.Items.Add(new ToolStripButton(IMPUT_BY_HAND, null, SetPrice_Click));
+        }
+
         public override void ResetConrol()
         {
         }
@@ -28,20 +33,17 @@ namespace Auction.AuctionPlus.BuyConstStep
         }
         #region handlers
 
+        /// <summary>
+        /// The price typed in EnterPrice is taken for the bidder whose number is entered, whether
+        /// or not it is the current price raised by one step; Cancel takes none.
+        /// </summary>
         void SetPrice_Click(object sender, EventArgs e)
         {
-            // The entered value is read back through GetCurValue, not from this call's result.
-            DialogResult result = EnterPriceDialog(0, 0);
-            if (result == DialogResult.OK && AuctionSettings.ClientForm != null)
+            using (EnterPrice dialog = new EnterPrice())
             {
-                decimal stepValue = GetStepValue();
-                // A typed price equal to the current price plus exactly one step is sent as a
-                // plain confirmation. Any other price is sent as a change by its difference from
-                // the current price, so 100 with step 5 and typed 120 sends 20.
-                if (AuctionSettings.ClientForm.CurrentPrice + stepValue == GetCurValue())
-                    OnChangePrice(ChangePriceEventType.SignOnly, GetCurValue());
-                else
-                    OnChangePrice(ChangePriceEventType.SetPriceCurrStep, GetCurValue() - AuctionSettings.ClientForm.CurrentPrice);
+                DialogResult result = dialog.ShowDialog(this);
+                if (result == DialogResult.OK)
+                    AcceptPrice(dialog.fPrice.Value);
             }
         }
         #endregion

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using Auction.AuctionWin;
-using Auction.AuctionCore;
-using Auction.CommonObjects;
 
 namespace Auction.AuctionPlus.BuyConstStep
 {
@@ -12,11 +10,15 @@ namespace Auction.AuctionPlus.BuyConstStep
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public class TorgFormBuyConstStep : TorgForm
     {
+        public TorgFormBuyConstStep(Lot lot, bool disableSubtitles) : base(lot, disableSubtitles)
+        {
+        }
+
+        /// <summary>
+        /// The step and percent arguments are ignored here; this variant shows no step.
+        /// </summary>
         public override void SetCurrentStep(Decimal value, Decimal percent)
         {
-            // The step and percent arguments are ignored here; only the bidders display is
-            // refreshed.
-            this.SetCurrentBidders(curBidders);
         }
 
         /// <summary>
