@@ -44,26 +44,13 @@ namespace Auction.Tests
                 factory.GetShortMessages(LotAction.ArendatorDisposedAndNoCompetitors, lot, 5).GetMessage(LotAction.PriceNotAccepted));
         }
 
-        /// <summary>
-        /// The bid of this bidder at the price typed in the "Ввести вручную..." dialog, or cancelled.
-        /// </summary>
-        private static void EnterPrice(TorgView view, int bidder, decimal price, bool cancel = false)
-        {
-            view.Panel.fBidderNumber.Text = bidder.ToString();
-            Trading.Answer(() => Trading.Click(view.Panel, "Ввести вручную..."), null, dialog =>
-            {
-                ((EnterPrice)dialog).fPrice.Value = price;
-                (cancel ? dialog.CancelButton : dialog.AcceptButton).PerformClick();
-            });
-        }
-
         [Fact]
         public void The585AuctioneerEntersThePricesAndTheLotIsSoldAtTheLast()
         {
             TorgView view = Trading.Start(new RecordingFactory());
-            EnterPrice(view, 7, 1500m);
-            EnterPrice(view, 9, 1600m);
-            EnterPrice(view, 4, 1700m, true);
+            Trading.EnterPrice(view, 7, 1500m);
+            Trading.EnterPrice(view, 9, 1600m);
+            Trading.EnterPrice(view, 4, 1700m, true);
             Assert.Equal((2, 9, 1600m), (view.Lot.BidCount, view.Lot.LastBidder, view.Lot.CurrentPrice));
             view.Panel.bNoBidders.PerformClick();
             Assert.Contains("лот продан участнику № 9 за 1 600,00 руб.", view.Form().Log.Last().Replace('\u00a0', ' '));

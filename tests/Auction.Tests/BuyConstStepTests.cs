@@ -16,19 +16,6 @@ namespace Auction.Tests
             public override TorgForm GetTorgForm(Lot lot, bool disableSubtitles) { return new RecordingForm(); }
         }
 
-        /// <summary>
-        /// The bid of this bidder at the price typed in the "Ввести вручную..." dialog, or cancelled.
-        /// </summary>
-        private static void EnterPrice(TorgView view, int bidder, decimal price, bool cancel = false)
-        {
-            view.Panel.fBidderNumber.Text = bidder.ToString();
-            Trading.Answer(() => Trading.Click(view.Panel, "Ввести вручную..."), null, dialog =>
-            {
-                ((EnterPrice)dialog).fPrice.Value = price;
-                (cancel ? dialog.CancelButton : dialog.AcceptButton).PerformClick();
-            });
-        }
-
         [Fact]
         public void ALotStartsWithItsTitleTakesPricesTypedAndIsSoldOnNoBidders()
         {
@@ -36,8 +23,8 @@ namespace Auction.Tests
             Assert.Equal(new[] { "Смотрите! Тот, кто введёт первый раньше всех успеет купить" }, view.Form().Results);
             Assert.Equal((1000m, 0.4m), (view.Lot.StartPrice, view.Lot.CurrentStep));
 
-            EnterPrice(view, 3, 1200m);
-            EnterPrice(view, 4, 1300m, true);
+            Trading.EnterPrice(view, 3, 1200m);
+            Trading.EnterPrice(view, 4, 1300m, true);
             Assert.Equal((1, 3, 1200m), (view.Lot.BidCount, view.Lot.LastBidder, view.Lot.CurrentPrice));
             Assert.StartsWith("Участник № 3, 1200 руб", Trading.Field<ToolStripLabel>(view.Panel, "lCaption").Text);
 

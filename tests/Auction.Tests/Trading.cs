@@ -99,6 +99,20 @@ namespace Auction.Tests
         }
 
         /// <summary>
+        /// The bid of this bidder at the price typed in the panel's "Ввести вручную..." dialog, or
+        /// cancelled there.
+        /// </summary>
+        public static void EnterPrice(TorgView view, int bidder, decimal price, bool cancel = false)
+        {
+            view.Panel.fBidderNumber.Text = bidder.ToString();
+            Answer(() => Click(view.Panel, "Ввести вручную..."), null, dialog =>
+            {
+                Descendants(dialog).OfType<NumericUpDown>().Single().Value = price;
+                (cancel ? dialog.CancelButton : dialog.AcceptButton).PerformClick();
+            });
+        }
+
+        /// <summary>
         /// Runs the action and answers each modal window it opens with the window's accept button
         /// (OK, Open, Save), first giving a file dialog this file name, or with answer when given;
         /// returns the windows' texts.
