@@ -33,6 +33,14 @@ namespace Auction
                 Columns.Add("MinOffer", typeof(decimal));
                 Columns.Add("Step", typeof(decimal));
                 Columns.Add("MaxBidderCount", typeof(int));
+                // Values kept for the auction types that need more than the price and step.
+                Columns.Add("DecimalValues", typeof(decimal[]));
+                Columns.Add("DecimalValues1", typeof(decimal[]));
+                Columns.Add("DecimalValues2", typeof(decimal[]));
+                Columns.Add("DateTimeValues", typeof(DateTime[]));
+                Columns.Add("IntValues", typeof(int[]));
+                Columns.Add("IntValues1", typeof(int[]));
+                Columns.Add("IntValues2", typeof(int[]));
             }
 
             protected override Type GetRowType()
@@ -74,6 +82,41 @@ namespace Auction
             {
                 get { return (decimal)this["Step"]; }
                 set { this["Step"] = value; }
+            }
+
+            public decimal[] DecimalValues
+            {
+                get { return (decimal[])this["DecimalValues"]; }
+            }
+
+            public decimal[] DecimalValues1
+            {
+                get { return (decimal[])this["DecimalValues1"]; }
+            }
+
+            public decimal[] DecimalValues2
+            {
+                get { return (decimal[])this["DecimalValues2"]; }
+            }
+
+            public DateTime[] DateTimeValues
+            {
+                get { return (DateTime[])this["DateTimeValues"]; }
+            }
+
+            public int[] IntValues
+            {
+                get { return (int[])this["IntValues"]; }
+            }
+
+            public int[] IntValues1
+            {
+                get { return (int[])this["IntValues1"]; }
+            }
+
+            public int[] IntValues2
+            {
+                get { return (int[])this["IntValues2"]; }
             }
         }
     }

@@ -71,6 +71,16 @@ namespace Auction
         }
 
         /// <summary>
+        /// A lot made apart from the auction's data, with its name and start price.
+        /// </summary>
+        public Lot(decimal startPrice, string lotName)
+        {
+            Name = lotName;
+            MinPrice = startPrice;
+            StartPrice = startPrice;
+        }
+
+        /// <summary>
         /// The auction type's pricing rule; setting it takes the start price and step from it.
         /// </summary>
         public LotState LotState

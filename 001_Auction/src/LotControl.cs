@@ -56,6 +56,11 @@ namespace Auction
         protected delegate void DSetAditionalPrices(decimal[] prices);
         protected DSetAditionalPrices SetAditionalPrices;
 
+        public Lot Lot
+        {
+            get { return _lot; }
+        }
+
         public LotControl(Lot lot, ILotView view) : this(lot)
         {
             AttachView(view);

@@ -14,6 +14,10 @@ namespace Auction
         /// <summary>Suspended while the lot is edited.</summary>
         Editing,
         /// <summary>Sold: the lot's owner accepted the last bid.</summary>
-        End
+        End,
+        /// <summary>The first step's time is over; the second step is about to begin.</summary>
+        WaitingSecondStep,
+        /// <summary>Bids are being taken with the second step.</summary>
+        SecondStep
     }
 }

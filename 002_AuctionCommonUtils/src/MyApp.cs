@@ -17,5 +17,13 @@ namespace CommonUtils
         }
 
         public static readonly CultureInfo CI = CultureInfo.GetCultureInfo("ru-RU");
+
+        /// <summary>
+        /// An amount in the program's culture, with two digits after the point: "1 234,50".
+        /// </summary>
+        public static string ToAmountString(this decimal value)
+        {
+            return value.ToString("N2", CI);
+        }
     }
 }

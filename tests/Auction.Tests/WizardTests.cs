@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -5,6 +6,7 @@ using Auction.Auction549;
 using Auction.Auction585;
 using Auction.Auction67;
 using Auction.AuctionPlus.BuyConstStep;
+using Auction.AuctionPlus.BuyVarStep;
 using Auction.AuctionWin;
 using Auction.AuctionWin.TSWizards;
 using Auction.Main.SaleInfo;
@@ -63,7 +65,7 @@ namespace Auction.Tests
         [Fact]
         public void TheProgramStartsOnTheTypeNamedOrOnTheFirstOverItsBackground()
         {
-            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep" }, Program.Factories.Select(f => f.Id()));
+            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep", "BuyVarStep" }, Program.Factories.Select(f => f.Id()));
             Assert.IsType<Factory549>(Program.CreateWizard(new[] { "549" }).Auction.Factory);
             using (AuctionWizard wizard = Open("999"))
             {
@@ -137,6 +139,7 @@ namespace Auction.Tests
         [Theory]
         [InlineData("67", typeof(StepAuctionStart67), typeof(TorgControlPanel67))]
         [InlineData("BuyConstStep", typeof(StepAuctionStart), typeof(TorgControlPanelBuyConstStep))]
+        [InlineData("BuyVarStep", typeof(StepAuctionStartBuyVarStep), typeof(TorgControlPanelBuyVarStep))]
         public void ATypeGivesItsStartPageAndFinishTradesOnItsPanel(string id, System.Type startPage, System.Type panel)
         {
             using (AuctionWizard wizard = Open(id))
@@ -210,6 +213,7 @@ namespace Auction.Tests
             {
                 var lot = (AuctionData.LotRow)wizard.Auction.Data.Lot.NewRow();
                 Assert.Equal((-1, "", 10m, 1m, 0), ((int)lot["LotID"], lot.LotName, lot.MinOffer, lot.Step, (int)lot["MaxBidderCount"]));
+                Assert.Equal(new[] { 2, 2, 2, 2, 2, 2, 2 }, new Array[] { lot.DecimalValues, lot.DecimalValues1, lot.DecimalValues2, lot.DateTimeValues, lot.IntValues, lot.IntValues1, lot.IntValues2 }.Select(a => a.Length));
                 var bidder = wizard.Auction.Data.Bidder.NewRow();
                 Assert.Equal((-1, ""), ((int)bidder["BidderID"], (string)bidder["LastName"]));
             }

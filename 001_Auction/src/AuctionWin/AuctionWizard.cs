@@ -136,13 +136,20 @@ namespace Auction.AuctionWin
         {
             DataRow newRow = e.Row;
             // -1 marks a lot not yet stored; a new lot starts with a minimum offer of 10, a step
-            // of 1 and a bidder limit of 0.
+            // of 1, a bidder limit of 0 and two empty entries in each of its value arrays.
             newRow["LotID"] = -1;
             newRow["LotName"] = "";
             newRow["LotDescription"] = "";
             newRow["MinOffer"] = 10;
             newRow["Step"] = 1;
             newRow["MaxBidderCount"] = 0;
+            newRow["DecimalValues"] = new decimal[2];
+            newRow["DecimalValues1"] = new decimal[2];
+            newRow["DecimalValues2"] = new decimal[2];
+            newRow["DateTimeValues"] = new DateTime[2];
+            newRow["IntValues"] = new int[2];
+            newRow["IntValues1"] = new int[2];
+            newRow["IntValues2"] = new int[2];
         }
 
         private void Bidders_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)

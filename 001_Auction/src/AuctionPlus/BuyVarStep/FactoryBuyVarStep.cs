@@ -13,12 +13,12 @@ namespace Auction.AuctionPlus.BuyVarStep
     {
       // The storage id and the program id below both name this mode, so they must stay paired;
       // changing one alone would mismatch saved data and events.
-      return AuctionWin.AuctionXmlStorage.BuyVarStep;
+      return "BuyVarStep";
     }
 
     public override byte ProgId()
     {
-      return Auction.AuctionBase.AuctionEventProgramID.BuyVarStep;
+      return 1;
     }
 
     public override string НазваниеПрограммы()
@@ -49,7 +49,7 @@ namespace Auction.AuctionPlus.BuyVarStep
 
     public override string КлючРеестра()
     {
-      return AuctionCommon.AuctionPlusPartNames.RegistryKey;
+      return "AuctionPlus";
     }
 
     public override string КороткоеОписание()
@@ -151,35 +151,32 @@ namespace Auction.AuctionPlus.BuyVarStep
 
     public override UserControl GetSettingsForm()
     {
-      return new AuctionWin.SettingsForm();
+      return null;
     }
 
     public override AuctionWin.StepLotList GetStepLotList()
     {
-      return new AuctionWin.StepLotList();
+      return null;
     }
 
     public override AuctionWin.StepAuctionStart GetStepAuctionStart()
     {
-      return new AuctionWin.StepAuctionStart(this);
+      return new StepAuctionStartBuyVarStep();
     }
 
     /// <summary>
-    /// Subtitles and short messages both use the shared Dutch-style message builder, so this mode
-    /// shows the same wording in both places.
+    /// Subtitles and short messages come from this mode's own message classes.
     /// </summary>
     public override LotMessages GetSubtitles(LotAction action, 
                                              Lot lot, int firstBidder)
     {
-      return AuctionWin.AuctionSimpleGui.GetDownsalingDutchMessages(action, lot,
-                                                                    firstBidder);
+      return new SubtitlesBuyVarStep(action, lot, firstBidder);
     }
 
     public override LotMessages GetShortMessages(LotAction action,
                                                  Lot lot, int firstBidder)
     {
-      return AuctionWin.AuctionSimpleGui.GetDownsalingDutchMessages(action, lot,
-                                                                    firstBidder);
+      return new ShortMessagesBuyVarStep(action, lot, firstBidder);
     }
 
     /// <summary>
@@ -210,7 +207,7 @@ namespace Auction.AuctionPlus.BuyVarStep
     {
       // Every lot state currently maps to the same control; the switch leaves room for per-state
       // controls.
-      switch (lot.StateEnum)
+      switch (lot.State)
       {
         default:
           return new LotControlBuyVarStep(lot);
@@ -223,8 +220,7 @@ namespace Auction.AuctionPlus.BuyVarStep
       // The cast throws InvalidCastException unless the control came from GetLotControl of this
       // factory.
       var lotControlV = (LotControlBuyVarStep) control;
-      return new TorgControlPanelBuyVarStep(view.View.TorgForm.AuctionMode,
-                                              true, lotControlV);
+      return new TorgControlPanelBuyVarStep(view, lotControlV);
     }
 
     /// <summary>
@@ -232,16 +228,16 @@ namespace Auction.AuctionPlus.BuyVarStep
     /// </summary>
     public override LotState GetLotState(Lot lot)
     {
-      switch (lot.StateEnum)
+      switch (lot.State)
       {
         default:
-          return new LotStateBuyVarStep(lot);
+          return new LotStateBuyVarStep();
       }
     }
 
     public override string LotListDescription()
     {
-      return AuctionWin.LotTypes.BuyVarStep.ToString();
+      return "BuyVarStep";
     }
     #endregion
   }

@@ -1,12 +1,55 @@
 using System;
 using System.Collections.Generic;
-using Auction.AuctionPlusCommon;
 
 namespace Auction.AuctionPlus.BuyVarStep
 {
   [Serializable]
   public class LotBuyVarStep : Lot
   {
+    /// <summary>Bidders expected to take part.</summary>
+    public readonly List<int> PotencialBidders = new List<int>();
+    public readonly int[] IntValues = new int[2];
+    public readonly decimal[] DecimalValues = new decimal[2];
+    /// <summary>The auction data the lot was made from; none for a lot made by CreateLot.</summary>
+    public readonly AuctionData Data;
+    /// <summary>The lot's LotID in the auction data.</summary>
+    public int ID { get; set; }
+    /// <summary>Step before the first offer.</summary>
+    public decimal Step1 { get; set; }
+    /// <summary>Step after the first offer.</summary>
+    public decimal Step2 { get; set; }
+    public DateTime TimeStart { get; set; }
+    /// <summary>Seconds of the first step.</summary>
+    public int TimeStepSec1 { get; set; }
+    /// <summary>Seconds of the second step.</summary>
+    public int TimeStepSec2 { get; set; }
+    public decimal MinimumPrice { get; set; }
+    public decimal SecondStepPrice { get; set; }
+    public DateTime PriceAcceptedTime { get; set; }
+    /// <summary>When the lot ended.</summary>
+    public DateTime ActualEndingTime { get; set; }
+
+    /// <summary>
+    /// The price the lot goes for; setting it sets the lot's start price.
+    /// </summary>
+    public new decimal Price
+    {
+      get { return base.Price; }
+      set { StartPrice = value; }
+    }
+
+    /// <summary>When the second step begins: the first step's seconds after the start.</summary>
+    public DateTime DateTimeSecondStep
+    {
+      get { return TimeStart.AddSeconds(TimeStepSec1); }
+    }
+
+    /// <summary>Seconds of timer i: 0 the first step's, 1 the second's.</summary>
+    public int GetTimeToShow(int i)
+    {
+      return i == 0 ? TimeStepSec1 : TimeStepSec2;
+    }
+
     /// <summary>
     /// Конкретный метод изготовления лотов.
     /// </summary>
@@ -49,6 +92,8 @@ namespace Auction.AuctionPlus.BuyVarStep
     public LotBuyVarStep(AuctionData data, AuctionData.LotRow lotRow)
       : base(data, lotRow)
     {
+      Data = data;
+      ID = (int)lotRow["LotID"];
       Price = lotRow.DecimalValues[0];
       Step1 = lotRow.DecimalValues1[0];
       Step2 = lotRow.DecimalValues2[0];

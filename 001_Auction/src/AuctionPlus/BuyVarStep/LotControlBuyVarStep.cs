@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Auction.AuctionPlusCommon;
 
 namespace Auction.AuctionPlus.BuyVarStep
 {
@@ -12,19 +11,18 @@ namespace Auction.AuctionPlus.BuyVarStep
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
     public override void Initialize()
     {
-      // An external client reads the lot from its view; otherwise it comes from the local
-      // auction's lot array, which LotNumber must index.
+      // An external client's view and the local auction both hold the control's own lot.
       LotBuyVarStep lot;
       if (LifeForce.IsExternalClient)
-        lot = (LotBuyVarStep)View.LLot;
+        lot = (LotBuyVarStep)Lot;
       else
-        lot=(LotBuyVarStep) TorgForm.AuctionPublic.LotArr[LotNumber];
-      var miHelp = new ToolStripMenuItem("Справка", global::Auction.AuctionPlus.BuyVarStep.Properties.Resources.lotmenuhelp, miHelpClick);
+        lot=(LotBuyVarStep) Lot;
+      var miHelp = new ToolStripMenuItem("Справка", global::Auction.Properties.Resources.lotmenuhelp, miHelpClick);
       // Help is offered only when an acceptance time after 2000 is stored; a default DateTime
       // (year 1) hides it.
       if (lot.PriceAcceptedTime.Year > 2000)
         LotMenu.Items.Add(miHelp);
-      var miReduceStep = new ToolStripMenuItem("Уменьшить шаг", global::Auction.AuctionPlus.BuyVarStep.Properties.Resources.lotmenubuygrowstep, miReduceStepClick);
+      var miReduceStep = new ToolStripMenuItem("Уменьшить шаг", global::Auction.Properties.Resources.lotmenubuygrowstep, miReduceStepClick);
       LotMenu.Items.Add(miReduceStep);
       // Menu items are added before base initialization, and controls are filled only after it.
       base.Initialize();
@@ -35,7 +33,7 @@ namespace Auction.AuctionPlus.BuyVarStep
     {
       // Sends the step reduction to the lot's published address rather than changing the lot
       // locally, so the local and external views follow the same path.
-      IPubAddress address = Dispatching.CreateIPubAddress(Dispatching.ObtainPath(Lot.ID));
+      IPubAddress address = Dispatching.CreateIPubAddress(Dispatching.ObtainPath(((LotBuyVarStep)Lot).ID));
       address.Invoke("УменьшитьШаг");
     }
     #endregion
@@ -46,7 +44,7 @@ namespace Auction.AuctionPlus.BuyVarStep
     {
       base.PriceNotAccepted();
       // Once the lot has ended, the accept and decline buttons are switched off.
-      switch (Lot.StateEnum)
+      switch (Lot.State)
       {
         case LotStateEnum.End:
           BaseControl.NoButton(bAccept);
@@ -58,9 +56,10 @@ namespace Auction.AuctionPlus.BuyVarStep
     public override void PriceAccepted(int bidder, decimal price)
     {
       base.PriceAccepted(bidder, price);
-      switch (Lot.StateEnum)
+      switch (Lot.State)
       {
         case LotStateEnum.End:
+          ((LotBuyVarStep)Lot).ActualEndingTime = DateTime.Now;
           BaseControl.NoButton(bAccept);
           BaseControl.NoButton(bDecline);
           break;
@@ -82,9 +81,9 @@ namespace Auction.AuctionPlus.BuyVarStep
       {
         LotBuyVarStep lot;
         if (LifeForce.IsExternalClient)
-          lot = (LotBuyVarStep) View.LLot;
+          lot = (LotBuyVarStep) Lot;
         else
-          lot = (LotBuyVarStep) TorgForm.AuctionPublic.LotArr[LotNumber];
+          lot = (LotBuyVarStep) Lot;
         BaseControl.LblDecimal(lL1, lot, lot.MinimumPrice);
         BaseControl.LblDecimal(lb1Result, lot, lot.Price);
 
@@ -96,14 +95,14 @@ namespace Auction.AuctionPlus.BuyVarStep
         BaseControl.LblInt(lb5Result, lot, lot.TimeStepSec2);
         // Before the start, the label shows the planned second-step time; afterwards it shows the
         // actual end.
-        if (lot.LS == LotStateEnum.WaitingStart)
+        if (lot.State == LotStateEnum.WaitingStart)
         {
           BaseControl.LblDateTime(lb6Result, lot, lot.DateTimeSecondStep);
         }
         else {
           BaseControl.LblDateTime(lb6Result, lot, lot.ActualEndingTime);
         }
-        switch (lot.StateEnum)
+        switch (lot.State)
         {
           case LotStateEnum.WaitingStart:
             BaseControl.NoButton(bAccept);
@@ -134,7 +133,7 @@ namespace Auction.AuctionPlus.BuyVarStep
             break;
         }
         // An ended lot shows -1 instead of a remaining time.
-        if (lot.StateEnum == LotStateEnum.End)
+        if (lot.State == LotStateEnum.End)
           lb8Result.Text = "-1";
       }
       catch (NullReferenceException ob)

@@ -7,6 +7,10 @@ namespace Auction.AuctionPlus.BuyVarStep
     /// </summary>
     public class ShortMessagesBuyVarStep : LotMessages
     {
+        public ShortMessagesBuyVarStep(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
         protected override string GetMsgNothing()
         {
             return null;

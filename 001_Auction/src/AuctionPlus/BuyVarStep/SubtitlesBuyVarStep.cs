@@ -6,6 +6,47 @@ namespace Auction.AuctionPlus.BuyVarStep
 {
     public class SubtitlesBuyVarStep : LotMessages
     {
+        public SubtitlesBuyVarStep(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+        {
+        }
+
+        private LotStateBuyVarStep LotState
+        {
+            get { return (LotStateBuyVarStep)Lot.LotState; }
+        }
+
+        private decimal CurrentPrice
+        {
+            get { return Lot.CurrentPrice; }
+        }
+
+        private decimal CurrentStep
+        {
+            get { return Lot.CurrentStep; }
+        }
+
+        private string CurrentLot
+        {
+            get { return Lot.Name; }
+        }
+
+        /// <summary>The lots of the auction data the lot was made from.</summary>
+        private int CountLots
+        {
+            get { return ((LotBuyVarStep)Lot).Data.Lot.Rows.Count; }
+        }
+
+        /// <summary>Lots of that data whose trade has ended: the program trades one at a time, this one.</summary>
+        private int CountTradesFinished
+        {
+            get { return Lot.IsClosed ? 1 : 0; }
+        }
+
+        private string SubTitleLotSale
+        {
+            get { return String.Format("Лот «{0}» выставлен на торги", Lot.Name); }
+        }
+
         /// <summary>
         /// A non-zero Step is a percentage of CurrentStep. For example, price 1000, CurrentStep 200
         /// and Step 10 give 1000 + 200 / 100 * 10 = 1020. A zero Step adds the full CurrentStep,

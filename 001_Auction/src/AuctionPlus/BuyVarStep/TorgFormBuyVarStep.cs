@@ -6,6 +6,10 @@ namespace Auction.AuctionPlus.BuyVarStep
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public class TorgFormBuyVarStep : Auction.AuctionWin.TorgForm
     {
+        public TorgFormBuyVarStep(Lot lot, bool disableSubtitles) : base(lot, disableSubtitles)
+        {
+        }
+
         /// <summary>
         /// Intentionally empty, so the current step and percent are not shown in this variant's
         /// window.
