@@ -197,6 +197,14 @@ namespace Auction
         }
 
         /// <summary>
+        /// A price as money text, for example "1 500,00 руб.".
+        /// </summary>
+        public static string GetCost(decimal value)
+        {
+            return Utils.FormatMoney(value, "руб.");
+        }
+
+        /// <summary>
         /// A bidder as the log names the one who bids ("Участник № 5").
         /// </summary>
         public static string BidderName(int bidder)

@@ -5,6 +5,8 @@ namespace Auction
     /// </summary>
     public enum LotState2Enum
     {
+        /// <summary>Nothing settled yet: the lot is in its Dutch phase.</summary>
+        none,
         bidsDone,
         shtrafDone
     }

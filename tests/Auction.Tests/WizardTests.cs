@@ -7,6 +7,7 @@ using Auction.Auction585;
 using Auction.Auction67;
 using Auction.AuctionPlus.BuyConstStep;
 using Auction.AuctionPlus.BuyVarStep;
+using Auction.AuctionPlus.SellDutch;
 using Auction.AuctionWin;
 using Auction.AuctionWin.TSWizards;
 using Auction.Main.SaleInfo;
@@ -65,7 +66,7 @@ namespace Auction.Tests
         [Fact]
         public void TheProgramStartsOnTheTypeNamedOrOnTheFirstOverItsBackground()
         {
-            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep", "BuyVarStep" }, Program.Factories.Select(f => f.Id()));
+            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep", "BuyVarStep", "{86BDBDC6-15E1-46ab-8B5A-0013D4B3AE99}" }, Program.Factories.Select(f => f.Id()));
             Assert.IsType<Factory549>(Program.CreateWizard(new[] { "549" }).Auction.Factory);
             using (AuctionWizard wizard = Open("999"))
             {
@@ -152,6 +153,31 @@ namespace Auction.Tests
                 Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот " + id && !(f is TorgForm));
                 Assert.IsType(panel, panelWindow.Controls[0]);
                 Assert.Contains("аукцион запущен", Trading.Field<ToolStripLabel>(panelWindow.Controls[0], "lCaption").Text);
+                Application.OpenForms.OfType<TorgForm>().Last().Close();
+                panelWindow.Close();
+            }
+        }
+
+        [Fact]
+        public void SellDutchListsTheAuctionsLotsDescribesTheLotAndTradesItInTheDutchPhase()
+        {
+            using (AuctionWizard wizard = Open("{86BDBDC6-15E1-46ab-8B5A-0013D4B3AE99}"))
+            {
+                Assert.EndsWith("включите режим Организатора торгов", wizard.Auction.Factory.AuctionIntroТекст());
+                wizard.Auction.Data.Lot.Rows.Add(2, "Склад", "", 1000m, 50m, 0);
+                Register(wizard);
+                wizard.Next();
+                wizard.Next();
+                var lots = Assert.IsType<StepLotListSellDutch>(wizard.CurrentStep);
+                Assert.Equal(new[] { "", "Склад" }, lots.dataGridView.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["LotName"].Value));
+                wizard.Next();
+                var start = (StepAuctionStart)wizard.CurrentStep;
+                Assert.Equal("StepLotDescription", start.GetType().Name);
+                start.fLotName.Text = "Лот Д";
+                wizard.Next();
+                Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот Д" && !(f is TorgForm));
+                Assert.IsType<TorgControlPanelSellDutch>(panelWindow.Controls[0]);
+                Assert.IsType<TorgFormSellDutch>(Application.OpenForms.OfType<TorgForm>().Last());
                 Application.OpenForms.OfType<TorgForm>().Last().Close();
                 panelWindow.Close();
             }

@@ -111,7 +111,10 @@ namespace Auction.AuctionWin
             start.toolTip1.SetToolTip(start.fLotName, factory.AuctionStartLotNameToolTip());
             // A client who has passed the registration page is not asked again.
             StepEnterSerial registration = ClientInfo != null && ClientInfo.IsLastStepClient ? null : new StepEnterSerial();
-            SetSteps(registration, new StepIntro(), new StepMode(), factory.GetStepLotList(), start);
+            StepLotList lots = factory.GetStepLotList();
+            if (lots != null)
+                lots.dataGridView.DataSource = Auction.Data.Lot;
+            SetSteps(registration, new StepIntro(), new StepMode(), lots, start);
         }
 
         /// <summary>

@@ -14,8 +14,8 @@ namespace Auction.AuctionWin
         private readonly bool _disableSubtitles;
         public readonly Lot Lot;
         public readonly LotControl Control;
-        public readonly TorgForm Form;
-        public readonly TorgControlPanel Panel;
+        public TorgForm Form { get; private set; }
+        public TorgControlPanel Panel { get; private set; }
         /// <summary>
         /// Window that holds the control panel.
         /// </summary>
@@ -28,15 +28,38 @@ namespace Auction.AuctionWin
             Lot = factory.GetLot(data, lotRow);
             Lot.LotState = factory.GetLotState(Lot);
             Control = factory.GetLotControl(Lot);
-            Form = factory.GetTorgForm(Lot, disableSubtitles);
-            Panel = factory.GetTorgControlPanel(this, Control);
-            Control.AttachView(Form);
-            Control.AttachView(Panel);
+            TakeViews();
             Control.LotEvent += ShowMessages;
             _panelWindow.Text = Lot.Name;
+        }
+
+        /// <summary>
+        /// The trading form and the control panel from the factory, attached to the control.
+        /// </summary>
+        private void TakeViews()
+        {
+            Form = _factory.GetTorgForm(Lot, _disableSubtitles);
+            Panel = _factory.GetTorgControlPanel(this, Control);
+            Control.AttachView(Form);
+            Control.AttachView(Panel);
             _panelWindow.ClientSize = Panel.Size;
             Panel.Dock = DockStyle.Fill;
             _panelWindow.Controls.Add(Panel);
+        }
+
+        /// <summary>
+        /// The lot's phase changed: its pricing state, trading form and control panel are asked of
+        /// the factory again and take the old ones' place, and the trade goes on with them.
+        /// </summary>
+        public void ChangePhase()
+        {
+            Control.DeAttachView(Form);
+            Control.DeAttachView(Panel);
+            Form.Close();
+            _panelWindow.Controls.Remove(Panel);
+            Lot.LotState = _factory.GetLotState(Lot);
+            TakeViews();
+            Start();
         }
 
         /// <summary>

@@ -161,6 +161,9 @@ namespace Auction.AuctionPlus.SellDutch
         private System.Windows.Forms.DataGridViewTextBoxColumn columnDeviceStatus;
 
         private System.Windows.Forms.DataGridViewTextBoxColumn columnRegisteredLots;
+
+        public new TorgStepType Step { get; set; }
+
         public StepLotListSellDutch()
         {
             InitializeComponent();
@@ -209,6 +212,7 @@ namespace Auction.AuctionPlus.SellDutch
             columnRegisteredLots.ToolTipText = "Perистрация на лоты (для нажатиия CTRL+ЛКМ, не воздействуя одновременно на колонку 'Зарегистриpовано'  )";
             columnRegisteredLots.ReadOnly = true;
             dataGridView.Columns.Add(columnDeviceStatus);
+            dataGridView.Columns.Add(columnRegisteredLots);
             this.Controls.Add(dataGridView);
         }
         private void OnCellToolTipTextNeeded(object c, DataGridViewCellToolTipTextNeededEventArgs d)
@@ -287,11 +291,35 @@ namespace Auction.AuctionPlus.SellDutch
     public class TorgControlPanelSellDutch : Auction.AuctionPlus.SellConstStep.TorgControlPanelSellConstStep
     {
         private YesNoPanel yesNoPanel;
+
+        /// <summary>
+        /// The yes/no answer settles the Dutch phase; the Dutch-phase buttons are shown.
+        /// </summary>
+        public TorgControlPanelSellDutch(TorgView view, LotControl control) : base(view, control)
+        {
+            yesNoPanel = new YesNoPanel { Dock = DockStyle.Right, Width = 230 };
+            yesNoPanel.toolStripCA.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+            yesNoPanel.bAgree.Click += new EventHandler(this.OnFirstButtonClick);
+            yesNoPanel.bDisAgree.Click += new EventHandler(this.OnSecondButtonClick);
+            Controls.Add(yesNoPanel);
+            Width += yesNoPanel.Width;
+            tsButtonSetStep.Visible = tsButtonSetMinCost.Visible = tsButtonSetCurCost.Visible = tsButtonBeforeEnd.Visible = tsButtonFallOut.Visible = true;
+        }
+        /// <summary>
+        /// The bids are done: the lot goes on with the fixed-step form and panel.
+        /// </summary>
         private void OnFirstButtonClick(object c, EventArgs d)
         {
+            ((LotSellDutch)_view.Lot).LotState2 = LotState2Enum.bidsDone;
+            _view.ChangePhase();
         }
+        /// <summary>
+        /// The penalty is settled: the lot goes on with the fixed-step form and panel.
+        /// </summary>
         private void OnSecondButtonClick(object c, EventArgs d)
         {
+            ((LotSellDutch)_view.Lot).LotState2 = LotState2Enum.shtrafDone;
+            _view.ChangePhase();
         }
         /// <summary>
         /// The two flags are passed in under the parameter names shown, one for the auction
@@ -309,6 +337,9 @@ namespace Auction.AuctionPlus.SellDutch
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public class TorgFormSellDutch : Auction.AuctionPlus.SellConstStep.TorgFormSellConstStep
     {
+        public TorgFormSellDutch(Lot lot, bool disableSubtitles) : base(lot, disableSubtitles)
+        {
+        }
         public override void SetFirstStepPercent(string value)
         {
         }

@@ -6,6 +6,30 @@ namespace Auction.AuctionPlus.SellConstStep {
     /// </summary>
     public class SubtitlesSellConstStep : LotMessages {
 
+        public SubtitlesSellConstStep(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder) {
+        }
+
+        string LotName { get { return Lot.Name; } }
+        string LastPrice { get { return Lot.GetCost(Lot.LastPrice); } }
+        string StepDescription { get { return Lot.GetCost(Lot.CurrentStep); } }
+        /// <summary>The leader is the last bidder.</summary>
+        string LastLeader { get { return Lot.BidderName(Lot.LastBidder); } }
+        string BidderName { get { return LastLeader; } }
+        string GetLastLeaderName() { return LastLeader; }
+        string GetLeadersTitle() { return "Лидер торгов"; }
+        string BidderPosition { get { return "Участник"; } }
+        string ArendatorName { get { return "Арендатор"; } }
+        string ArendatorCaption { get { return "Арендатор"; } }
+        string RefusedPlace { get { return "Отказ"; } }
+        string NewBidCaption { get { return "Новая цена: "; } }
+        string LotContext { get { return "Идут"; } }
+        string PositionOfOwnerNoun { get { return "Собственник"; } }
+        string PositionOfOwnerTitle { get { return "Собственник"; } }
+        string StrDativPositionOfOwner { get { return "Собственнику"; } }
+        string GetOrganizerTitle() { return "Организатор торгов"; }
+        string GetOrganizerName() { return ""; }
+        string LotDescriptionGenitiv { get { return ""; } }
+
         override protected string GetMsgNothing() {
             return string.Format(@"Как только цена достигает минимальной величины, торги заканчиваются!", LotName, GetLeadersTitle(), GetLastLeaderName(), LastPrice, ArendatorCaption);
         }

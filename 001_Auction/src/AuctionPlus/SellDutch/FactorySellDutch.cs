@@ -19,6 +19,13 @@ namespace Auction.AuctionPlus.SellDutch {
         /// The tooltip texts are set once, when the type is first used, from the numeric keys
         /// passed to ExchangeModelName.
         /// </summary>
+        /// <summary>
+        /// The hidden text numbered n, from the program's string store.
+        /// </summary>
+        public static string ExchangeModelName(int n) {
+            return f.ax.bgw(n);
+        }
+
         static FactorySellDutch() {
 			nameToolTip = FactorySellDutch.ExchangeModelName(6560);
 			firstStepToolTip = FactorySellDutch.ExchangeModelName(6564);
@@ -71,15 +78,15 @@ namespace Auction.AuctionPlus.SellDutch {
         }
 
         /// <summary>
-        /// The Replace calls strip every "b" and "/" from the text, not only the tag characters.
+        /// The &lt;b&gt; tags are stripped from the text.
         /// </summary>
         override public string AuctionIntroТекст() {
             return @"Добро пожаловать на аукцион. Прежде, чем мы начнем, убедительная просьба, проверить наличие и работоспособность необходимого оборудования. 
-                     После того, как вы убедились, что все в полном порядке, включите <b>режим Организатора торгов</b>".Replace("b", "").Replace("/", "");
+                     После того, как вы убедились, что все в полном порядке, включите <b>режим Организатора торгов</b>".Replace("<b>", "").Replace("</b>", "");
         }
         override public string AuctionIntroДемоТекст() {
             return @"Добро пожаловать на аукцион. Прежде, чем мы начнем, убедительная просьба, проверить наличие и работоспособность необходимого оборудования. 
-                       После того, как вы убедились, что все в полном порядке, включите <b>режим Организатора торгов</b>".Replace("b", "").Replace("/", "");
+                       После того, как вы убедились, что все в полном порядке, включите <b>режим Организатора торгов</b>".Replace("<b>", "").Replace("</b>", "");
         }
         override public string AuctionTypeoneLotText() {
             return @"Завести и начать из числа готовых для проведения аукциона лот один. 
@@ -140,7 +147,7 @@ namespace Auction.AuctionPlus.SellDutch {
             return new Auction.AuctionPlus.SellDutch.StepLotListSellDutch();
         }
         override public Auction.AuctionWin.StepAuctionStart GetStepAuctionStart() {
-            return new StepAuctionStartSellDutch();
+            return new global::StatementStatus.StepLotDescription();
         }
         
         /// <summary>
@@ -148,16 +155,16 @@ namespace Auction.AuctionPlus.SellDutch {
         /// moment the form and panel do.
         /// </summary>
         override public LotMessages GetSubtitles(LotAction action, Lot lot, int firstBidder) {
-            switch (lot.LotState2) {
+            switch ((lot as SellDutch.LotSellDutch).LotState2) {
                 case LotState2Enum.shtrafDone:
                 case LotState2Enum.bidsDone:
-                    return new SellConstStep.SubtitlesSellConstStep();
+                    return new SellConstStep.SubtitlesSellConstStep(action, lot, firstBidder);
                 default:
                     return new SellDutch.SubtitlesSellDutch();
             }
         }
         override public LotMessages GetShortMessages(LotAction action, Lot lot, int firstBidder) {
-            return new ShortMessages(action, lot, firstBidder);
+            return new LotMessages(action, lot, firstBidder);
         }
         override public Lot GetLot(AuctionData data, AuctionData.LotRow lotRow) {
             return new SellDutch.LotSellDutch(data, lotRow);
@@ -170,9 +177,9 @@ namespace Auction.AuctionPlus.SellDutch {
             switch ((lot as SellDutch.LotSellDutch).LotState2) {
                 case LotState2Enum.shtrafDone:
                 case LotState2Enum.bidsDone:
-                    return new Auction.AuctionPlus.SellConstStep.TorgFormSellConstStep();
+                    return new Auction.AuctionPlus.SellConstStep.TorgFormSellConstStep(lot, disableSubtitles);
                 default:
-                    return new Auction.AuctionPlus.SellDutch.TorgFormSellDutch();
+                    return new Auction.AuctionPlus.SellDutch.TorgFormSellDutch(lot, disableSubtitles);
             }
         }
         /// <summary>
@@ -183,9 +190,9 @@ namespace Auction.AuctionPlus.SellDutch {
             switch ((lot as SellDutch.LotSellDutch).LotState2) {
                 case LotState2Enum.shtrafDone:
                 case LotState2Enum.bidsDone:
-                    return new LotControlSellDutch();
+                    return new LotControlSellDutch(lot);
                 default:
-                    return new LotControlSellDutch();
+                    return new LotControlSellDutch(lot);
             }
             
         }
@@ -196,9 +203,9 @@ namespace Auction.AuctionPlus.SellDutch {
             switch ((control.Lot as SellDutch.LotSellDutch).LotState2) {
                 case LotState2Enum.shtrafDone:
                 case LotState2Enum.bidsDone:
-                    return new Auction.AuctionPlus.SellConstStep.TorgControlPanelSellConstStep();
+                    return new Auction.AuctionPlus.SellConstStep.TorgControlPanelSellConstStep(view, control);
                 default:
-                    return new TorgControlPanelSellDutch();
+                    return new TorgControlPanelSellDutch(view, control);
             }
         }
 
@@ -209,11 +216,11 @@ namespace Auction.AuctionPlus.SellDutch {
 			LotSellDutch lotSellDutch = (lot as SellDutch.LotSellDutch);
             switch (lotSellDutch.LotState2) {
                 case LotState2Enum.shtrafDone:
-					return new LotStateSellDutchShtrafDone(lotSellDutch);
+					return new LotStateSellDutchShtrafDone();
                 case LotState2Enum.bidsDone:
-					return new LotStateSellDutchBidsDone(lotSellDutch);
+					return new LotStateSellDutchBidsDone();
                 default:
-					return new LotStateSellDutch(lotSellDutch);
+					return new LotStateSellDutch();
             }
         }
 

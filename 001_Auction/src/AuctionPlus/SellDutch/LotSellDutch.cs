@@ -1,22 +1,18 @@
 using System;
 
-using System.Xml.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-
 namespace Auction.AuctionPlus.SellDutch {
     [Serializable]
     public class LotSellDutch : Lot {
-        
+
         /// <summary>
-        /// The base constructor takes the auction and lot id from data and lotRow. The lot is then
-        /// filled in three steps: initialise, copy the table fields, then load the bids into Bids.
+        /// What has been settled for the lot; a new lot is in its Dutch phase.
         /// </summary>
-        public LotSellDutch(AuctionData data, AuctionData.LotRow lotRow) : base(data.Auction, lotRow.Id, false) {
-            InitializeLot(data);
+        public LotState2Enum LotState2 { get; set; }
 
-            FillLotFromTables(data, lotRow);
-
-            FillLotFromCSBidsTable(data, lotRow, Bids);
+        /// <summary>
+        /// The base constructor fills the name, the minimum price and the step from lotRow.
+        /// </summary>
+        public LotSellDutch(AuctionData data, AuctionData.LotRow lotRow) : base(data, lotRow) {
         }
     }
 }

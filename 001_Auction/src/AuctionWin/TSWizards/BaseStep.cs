@@ -11,6 +11,10 @@ namespace Auction.AuctionWin.TSWizards
     public class BaseStep : Form
     {
         protected Label Banner;
+        /// <summary>
+        /// Group of a page's own fields; shown once a page puts a control into it.
+        /// </summary>
+        protected GroupBox GroupBox1;
         public Button buttonPrev;
         public Button buttonNext;
         internal BaseWizard Wizard;
@@ -41,8 +45,11 @@ namespace Auction.AuctionWin.TSWizards
             Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 45, Width = 640 };
             buttons.Controls.Add(buttonPrev);
             buttons.Controls.Add(buttonNext);
+            GroupBox1 = new GroupBox { Location = new Point(23, 185), Size = new Size(490, 250), Visible = false };
+            GroupBox1.ControlAdded += delegate { GroupBox1.Visible = true; };
             Controls.Add(buttons);
             Controls.Add(Banner);
+            Controls.Add(GroupBox1);
         }
 
         public string Header
