@@ -7,6 +7,7 @@ using Auction.Auction67;
 using Auction.Auction808;
 using Auction.AuctionPlus.BuyConstStep;
 using Auction.AuctionPlus.BuyVarStep;
+using Auction.AuctionPlus.SellVarStep;
 using Auction.AuctionWin;
 
 namespace Auction
@@ -16,7 +17,7 @@ namespace Auction
         /// <summary>
         /// The auction types the program runs; the first is the one it starts with by default.
         /// </summary>
-        public static readonly FactoryBase[] Factories = { new Factory585(), new Factory549(), new Factory67(), new Factory808(), new Factory808A(), new FactoryBuyConstStep(), new FactoryBuyVarStep() };
+        public static readonly FactoryBase[] Factories = { new Factory585(), new Factory549(), new Factory67(), new Factory808(), new Factory808A(), new FactoryBuyConstStep(), new FactoryBuyVarStep(), new FactorySellVarStep() };
 
         /// <summary>
         /// Starts the main window for the auction type whose id is the first argument, or for the

@@ -7,6 +7,7 @@ using Auction.Auction585;
 using Auction.Auction67;
 using Auction.AuctionPlus.BuyConstStep;
 using Auction.AuctionPlus.BuyVarStep;
+using Auction.AuctionPlus.SellVarStep;
 using Auction.AuctionWin;
 using Auction.AuctionWin.TSWizards;
 using Auction.Main.SaleInfo;
@@ -65,7 +66,7 @@ namespace Auction.Tests
         [Fact]
         public void TheProgramStartsOnTheTypeNamedOrOnTheFirstOverItsBackground()
         {
-            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep", "BuyVarStep" }, Program.Factories.Select(f => f.Id()));
+            Assert.Equal(new[] { "5", "549", "67", "808", "808A", "BuyConstStep", "BuyVarStep", "sellvarstep" }, Program.Factories.Select(f => f.Id()));
             Assert.IsType<Factory549>(Program.CreateWizard(new[] { "549" }).Auction.Factory);
             using (AuctionWizard wizard = Open("999"))
             {
@@ -140,6 +141,7 @@ namespace Auction.Tests
         [InlineData("67", typeof(StepAuctionStart67), typeof(TorgControlPanel67))]
         [InlineData("BuyConstStep", typeof(StepAuctionStart), typeof(TorgControlPanelBuyConstStep))]
         [InlineData("BuyVarStep", typeof(StepAuctionStartBuyVarStep), typeof(TorgControlPanelBuyVarStep))]
+        [InlineData("sellvarstep", typeof(StepAuctionStartSellVarStep), typeof(TorgControlPanelSellVarStep))]
         public void ATypeGivesItsStartPageAndFinishTradesOnItsPanel(string id, System.Type startPage, System.Type panel)
         {
             using (AuctionWizard wizard = Open(id))

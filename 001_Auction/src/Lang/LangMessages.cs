@@ -1,13 +1,19 @@
-using System.Windows.Forms;
-
-using Auction.Lang;
-using CheckedActionNS;
-using StepNS;
+using System.Resources;
 
 namespace Auction.Lang
 {
 	partial class LangMessages
 	{
+		static readonly ResourceManager Texts = new ResourceManager(typeof(LangMessages));
+
+		/// <summary>
+		/// The text of this key in LangMessages.resx beside this file.
+		/// </summary>
+		string GetMessage(string key)
+		{
+			return Texts.GetString(key);
+		}
+
 		/// <summary>
 		/// Each property looks the text up by a key equal to its own name, so renaming a property
 		/// without renaming the resource key breaks the lookup.

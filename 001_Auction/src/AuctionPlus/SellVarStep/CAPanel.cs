@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Auction.Lang;
@@ -26,6 +25,11 @@ namespace Auction.AuctionPlus.SellVarStep
 			// Set after InitializeComponent, since the strip must already exist when its renderer
 			// is replaced.
 			toolStripCA.Renderer = new CARenderer();
+			var lang = new LangMessages();
+			lCALabel.Text = lang.CALabel;
+			lCALabel.ToolTipText = lang.CALabelToolTip;
+			bCAAgree.ToolTipText = lang.CAAgreeToolTip;
+			bCADisAgree.ToolTipText = lang.DisagreeToolTip;
 		}
 
 

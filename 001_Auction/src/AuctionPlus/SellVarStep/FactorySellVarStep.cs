@@ -2,25 +2,19 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using AuctionNS;
-using Auction.AuctionPlus.SellVarStep;
 using Auction.AuctionWin;
 using Auction.Lang;
-using CommonUtils.XmlUtils;
-using CheckedActionNS;
-using StepNS;
-using CommonUtils;
-using IncDecControl;
 
 namespace Auction.AuctionPlus.SellVarStep
 {
 	/// <summary>
-	/// Registers the auction type under the id "sellvarstep" with ProgId 0. Every other member
-	/// returns null, so callers must handle a missing text, form, control, lot or state for this
-	/// type.
+	/// The auction type "sellvarstep" with ProgId 0: its name, descriptions and manage text from
+	/// LangMessages, and its own folder's lot, state, control, messages, pages and panel. The other
+	/// texts, the settings form and the lot list are null.
 	/// </summary>
 	public class FactorySellVarStep : FactoryBase
 	{
+		static readonly LangMessages Lang = new LangMessages();
 
 		public override string Id()
 		{
@@ -32,11 +26,11 @@ namespace Auction.AuctionPlus.SellVarStep
 		}
 		public override string НазваниеПрограммы()
 		{
-			return null;
+			return Lang.AuctionFactoryNameCAPrice;
 		}
 		public override string ЛогоНижняяСтрока()
 		{
-			return null;
+			return Lang.AuctionFactoryShortNameCAPrice;
 		}
 		public override string РасширениеФайла()
 		{
@@ -56,15 +50,15 @@ namespace Auction.AuctionPlus.SellVarStep
 		}
 		public override string КороткоеОписание()
 		{
-			return null;
+			return Lang.AuctionFactoryShortDescriptionCAPrice;
 		}
 		public override string ДлинноеОписание()
 		{
-			return null;
+			return Lang.AuctionFactoryLongDescriptionCAPrice;
 		}
 		public override string AuctionIntroТекст()
 		{
-			return null;
+			return Lang.AuctionManageCAPrice;
 		}
 		public override string AuctionIntroДемоТекст()
 		{
@@ -121,24 +115,24 @@ namespace Auction.AuctionPlus.SellVarStep
 		}
 		public override StepAuctionStart GetStepAuctionStart()
 		{
-			return null;
+			return new StepAuctionStartSellVarStep();
 		}
 		public override LotMessages GetSubtitles(LotAction action, Lot lot, int firstBidder)
 		{
-			return null;
+			return new SubtitlesSellVarStep(action, lot, firstBidder);
 		}
 		public override LotMessages GetShortMessages(LotAction action, Lot lot, int firstBidder)
 		{
-			return null;
+			return new ShortMessagesSellVarStep(action, lot, firstBidder);
 		}
 		public override Lot GetLot(AuctionData data, AuctionData.LotRow lotRow)
 		{
-			return null;
+			return new LotSellVarStep(data, lotRow);
 		}
 
 		public override TorgForm GetTorgForm(Lot lot, bool disableSubtitles)
 		{
-			return null;
+			return new TorgFormSellVarStep(lot, disableSubtitles);
 		}
 
 		public override string[] LotListToolTips()
@@ -148,17 +142,17 @@ namespace Auction.AuctionPlus.SellVarStep
 
 		public override LotControl GetLotControl(Lot lot)
 		{
-			return null;
+			return new LotControlSellVarStep(lot);
 		}
 		public override TorgControlPanel GetTorgControlPanel(TorgView view, LotControl control)
 		{
-			return null;
+			return new TorgControlPanelSellVarStep(view, (LotControlSellVarStep)control);
 		}
 
 
 		public override LotState GetLotState(Lot lot)
 		{
-			return null;
+			return new LotStateSellVarStep();
 		}
 		public override string LotListDescription()
 		{
@@ -189,21 +183,26 @@ namespace Auction.AuctionPlus.SellVarStep
 
 
 		/// <summary>
-		/// Both constructors ignore their arguments, so a lot built here keeps none of the given
-		/// name, price, bidders or tenant.
+		/// Numbers of the bidders taking part.
 		/// </summary>
-		public LotSellVarStep(string lotName, decimal startPrice, List<int> bidders, int currentArendator) {
+		public readonly List<int> Bidders = new List<int>();
+
+		/// <summary>
+		/// Both constructors pass to the core lot; the first also keeps the bidders and the tenant.
+		/// </summary>
+		public LotSellVarStep(string lotName, decimal startPrice, List<int> bidders, int currentArendator) : base(startPrice, lotName) {
+			Bidders = bidders;
+			CurrentArendatorNumber = currentArendator;
 		}
-		public LotSellVarStep(AuctionData data, AuctionData.LotRow lotRow) {
+		public LotSellVarStep(AuctionData data, AuctionData.LotRow lotRow) : base(data, lotRow) {
 		}
 
 		/// <summary>
 		/// Есть ли еще среди участников торгов текущий арендатор.
 		/// </summary>
 		public bool IsCurrentArendatorPresent {
-			// Always true, whatever the bidder list holds.
 			get {
-				return true;
+				return Bidders.Contains(CurrentArendatorNumber);
 			}
 		}
 		/// <summary>
@@ -221,12 +220,7 @@ namespace Auction.AuctionPlus.SellVarStep
 		/// <summary>
 		/// Номер последнего получившего лот арендатора.
 		/// </summary>
-		public int CurrentArendatorNumber {
-			// Always 0, even when CreateLot parsed another tenant number.
-			get {
-				return 0;
-			}
-		}
+		public int CurrentArendatorNumber { get; private set; }
 
 	}
 }

@@ -1,6 +1,3 @@
-using Auction.AuctionWin;
-using System.Windows.Forms;
-
 namespace Auction.AuctionPlus.SellVarStep
 {
 	/// <summary>
@@ -9,6 +6,10 @@ namespace Auction.AuctionPlus.SellVarStep
 	/// </summary>
 	public class ShortMessagesSellVarStep : LotMessages
 	{
+		public ShortMessagesSellVarStep(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+		{
+		}
+
 		/// <summary>
 		/// Each override returns null regardless of state, so adding text for one event needs only
 		/// that method changed.

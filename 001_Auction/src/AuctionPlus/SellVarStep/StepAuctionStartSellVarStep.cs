@@ -1,4 +1,3 @@
-using Auction.AuctionUtils;
 using Auction.AuctionWin;
 using CApp;
 using System;
@@ -9,10 +8,18 @@ namespace Auction.AuctionPlus.SellVarStep
 {
 	public class StepAuctionStartSellVarStep : StepAuctionStart
 	{
-		private DataGridViewCheckBoxColumn colAutobidActive;
+		/// <summary>
+		/// The networked trading client's auctions list; nothing here fills it.
+		/// </summary>
+		private readonly DataGridView dgvAuctionsList = new DataGridView();
+		private readonly DataGridViewTextBoxColumn ColumnIdfAuct = new DataGridViewTextBoxColumn { Name = "ColumnIdfAuct" };
+		private DataGridViewCheckBoxColumn colAutobidActive = new DataGridViewCheckBoxColumn { Name = "colAutobidActive" };
 
 		public StepAuctionStartSellVarStep()
 		{
+			dgvAuctionsList.Columns.AddRange(ColumnIdfAuct, colAutobidActive);
+			dgvAuctionsList.CellDoubleClick += dgvAuctionsList_CellDoubleClick;
+			dgvAuctionsList.CellFormatting += dgvAuctionsList_CellFormatting;
 		}
 
 		/// <summary>

@@ -1,7 +1,3 @@
-using Auction.AuctionWin;
-using CApp;
-using System.Windows.Forms;
-
 namespace Auction.AuctionPlus.SellVarStep
 {
 	/// <summary>
@@ -10,6 +6,10 @@ namespace Auction.AuctionPlus.SellVarStep
 	/// </summary>
 	public class SubtitlesSellVarStep : LotMessages
 	{
+		public SubtitlesSellVarStep(LotAction action, Lot lot, int firstBidder) : base(action, lot, firstBidder)
+		{
+		}
+
 		/// <summary>
 		/// Returning null here applies to every event below as well; change a single method to add
 		/// one subtitle.

@@ -1,9 +1,6 @@
-using Auction.AuctionUtils;
 using Auction.AuctionWin;
-using CApp;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using System.Windows.Forms;
 
 namespace Auction.AuctionPlus.SellVarStep
 {
@@ -11,6 +8,10 @@ namespace Auction.AuctionPlus.SellVarStep
 	[PermissionSet(SecurityAction.Demand, Name="FullTrust")]
 	public class TorgFormSellVarStep : TorgForm
 	{
+		public TorgFormSellVarStep(Lot lot, bool disableSubtitles) : base(lot, disableSubtitles)
+		{
+		}
+
 		/// <summary>
 		/// Left empty so this form ignores step updates from the base trading flow.
 		/// </summary>
