@@ -15,6 +15,7 @@ namespace Auction.AuctionPlus.SellVarStep
 
         public TorgControlPanelSellVarStep(TorgView view, LotControlSellVarStep control) : base(view, control)
         {
+            ArendatorPanel.toolStripCA.Dock = DockStyle.Fill;
             toolStrip2.Items.AddRange(new ToolStripItem[] { new ToolStripLabel("Цена:"), control.ТекущаяЦена, new ToolStripLabel("Шаг:"),
                 control.ТекущийНачРазмерШага, new ToolStripLabel("Уменьшение шага на:"), control.ТекущийТекРазмерШага, control.ТекущийШагУмен });
             control.ТекущийШагУмен.Click += delegate { control.УменьшитьШаг(); };
@@ -26,8 +27,8 @@ namespace Auction.AuctionPlus.SellVarStep
                 control.PriceNotAcceptedByArendator();
                 ShowStateInfo();
             };
+            Size = new System.Drawing.Size(ArendatorPanel.Width, Height + ArendatorPanel.Height);
             Controls.Add(ArendatorPanel);
-            Height += ArendatorPanel.Height;
         }
     }
 }
