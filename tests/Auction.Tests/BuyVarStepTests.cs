@@ -43,8 +43,8 @@ namespace Auction.Tests
         {
             TorgView view = Start();
             var control = (LotControlBuyVarStep)view.Control;
-            Assert.Equal(new[] { "450,00 руб.", "480,00 руб.", "20,00 руб.", "60", "30", "10:01:00", "Цена Старта", "40,00 руб.", "60" },
-                new[] { control.lL1, control.lb2Result, control.lb3Result, control.lb4Result, control.lb5Result, control.lb6Result, control.lb7Name, control.lb7Result, control.lb8Result }
+            Assert.Equal(new[] { "450,00 руб.", "500,00 руб.", "480,00 руб.", "20,00 руб.", "60", "30", "10:01:00", "Цена Старта", "40,00 руб.", "60" },
+                new[] { control.lL1, control.lb1Result, control.lb2Result, control.lb3Result, control.lb4Result, control.lb5Result, control.lb6Result, control.lb7Name, control.lb7Result, control.lb8Result }
                     .Select(l => l.Text.Replace('\u00a0', ' ')));
             Assert.Equal("Лот «Щебень» выставлен на торги", view.Form().Results.Single());
             Assert.True(control.bAccept.Enabled && control.bDecline.Enabled);

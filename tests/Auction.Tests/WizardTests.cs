@@ -101,6 +101,22 @@ namespace Auction.Tests
         }
 
         [Fact]
+        public void TabGoesThroughTheRegistrationBoxesInOrder()
+        {
+            using (AuctionWizard wizard = Open())
+            {
+                var order = new[] { "textBoxNaimen", "textBoxFIO", "textBoxCity", "textBoxRaion", "textBoxOKPO" }.Select(n => Trading.Field<TextBox>(wizard.CurrentStep, n)).ToArray();
+                for (int i = 0; i < order.Length - 1; i++)
+                {
+                    order[i].Text = "1";
+                    order[i].Focus();
+                    wizard.CurrentStep.SelectNextControl(order[i], true, true, true, false);
+                    Assert.Same(order[i + 1], wizard.CurrentStep.ActiveControl);
+                }
+            }
+        }
+
+        [Fact]
         public void TheModePageDescribesAndRecordsTheModeChosen()
         {
             using (AuctionWizard wizard = Open())
@@ -175,6 +191,7 @@ namespace Auction.Tests
                 wizard.Next();
                 var start = (StepAuctionStart)wizard.CurrentStep;
                 Assert.Equal("StepLotDescription", start.GetType().Name);
+                Assert.Same(start, Trading.Field<TextBox>(start, "textBoxSubject").Parent.Parent);
                 start.fLotName.Text = "Лот Д";
                 wizard.Next();
                 Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот Д" && !(f is TorgForm));

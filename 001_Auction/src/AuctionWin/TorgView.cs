@@ -71,6 +71,7 @@ namespace Auction.AuctionWin
             Control.StartTrade();
             Form.Show();
             _panelWindow.Show();
+            _panelWindow.Activate();
         }
 
         public void SetZoom(int zoom)

@@ -40,11 +40,11 @@ namespace Auction.AuctionPlus.BuyVarStep
         }
 
         /// <summary>
-        /// The start price comes from the same original step value as the step itself.
+        /// The start price comes from the lot itself: the price the start page writes.
         /// </summary>
         protected override decimal GetStartPrice()
         {
-            return StepValueOrg;
+            return Lot.MinPrice;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Auction.AuctionWin.TSWizards
     {
         protected Label Banner;
         /// <summary>
-        /// Group of a page's own fields; shown once a page puts a control into it.
+        /// Group of a page's own fields; part of the page only once the page puts a control into it.
         /// </summary>
         protected GroupBox GroupBox1;
         public Button buttonPrev;
@@ -45,11 +45,10 @@ namespace Auction.AuctionWin.TSWizards
             Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 45, Width = 640 };
             buttons.Controls.Add(buttonPrev);
             buttons.Controls.Add(buttonNext);
-            GroupBox1 = new GroupBox { Location = new Point(23, 185), Size = new Size(490, 250), Visible = false };
-            GroupBox1.ControlAdded += delegate { GroupBox1.Visible = true; };
+            GroupBox1 = new GroupBox { Location = new Point(23, 185), Size = new Size(490, 250) };
+            GroupBox1.ControlAdded += delegate { Controls.Add(GroupBox1); };
             Controls.Add(buttons);
             Controls.Add(Banner);
-            Controls.Add(GroupBox1);
         }
 
         public string Header
