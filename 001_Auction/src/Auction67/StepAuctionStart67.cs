@@ -35,6 +35,8 @@ namespace Auction.Auction67
         [MethodImpl (MethodImplOptions.NoInlining)]
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
             DataGridView тд = (DataGridView)sender;
             DataGridViewRow с = тд.Rows[e.RowIndex];
         }

@@ -76,7 +76,7 @@ namespace Auction.AuctionWin
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Background));
             this.label = new Label();
-            this.timer = new Timer();
+            this.timer = new Timer(this.components);
             //
             // label
             //
