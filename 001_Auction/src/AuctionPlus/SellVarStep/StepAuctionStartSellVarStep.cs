@@ -47,12 +47,13 @@ namespace Auction.AuctionPlus.SellVarStep
 		}
 
 		/// <summary>
-		/// Only the autobid column is handled, and only when it holds a value; the value must be a
-		/// boxed decimal or the cast throws.
+		/// Only the autobid column's rows are handled (not its header, row -1), and only when a cell
+		/// holds a value;
+		/// the value must be a boxed decimal or the cast throws.
 		/// </summary>
 		private void dgvAuctionsList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
-			if (e.Value != null && e.ColumnIndex == this.colAutobidActive.Index)
+			if (e.RowIndex >= 0 && e.Value != null && e.ColumnIndex == this.colAutobidActive.Index)
 			{
 				e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 				// A nonzero value colours the whole row and keeps the value; zero resets the row
