@@ -48,8 +48,7 @@ namespace Auction.AuctionPlus.SellVarStep
 
 		/// <summary>
 		/// Only the autobid column's rows are handled (not its header, row -1), and only when a cell
-		/// holds a value;
-		/// the value must be a boxed decimal or the cast throws.
+		/// holds a value; the value must be a boxed decimal or the cast throws.
 		/// </summary>
 		private void dgvAuctionsList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
