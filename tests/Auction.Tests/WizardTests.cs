@@ -148,10 +148,12 @@ namespace Auction.Tests
             wizard.Next();
             TorgForm form = Application.OpenForms.OfType<TorgForm>().Last();
             Form panelWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Лот 4" && !(f is TorgForm));
-            Assert.Contains("аукцион запущен", Trading.Field<ToolStripLabel>(panelWindow.Controls[0], "lCaption").Text);
+            Control panel = panelWindow.Controls[0];
+            Assert.Contains("аукцион запущен", Trading.Field<ToolStripLabel>(panel, "lCaption").Text);
             form.Close();
             panelWindow.Close();
             wizard.Dispose();
+            Assert.True(start.IsDisposed && panel.IsDisposed);
         }
 
         [Theory]
