@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 namespace Auction.Auction67
 {
     /// <summary>
@@ -19,30 +18,25 @@ namespace Auction.Auction67
             get { return (Lot67)_lot; }
         }
 
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public void PriceNotAcceptedByArendator()
         {
             this.ЛОТ.StateInfo = "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ НЕ ПРИНЯТА АРЕНДАТОРОМ.";
         }
 
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public void PriceAcceptedByArendator()
         {
             this.ЛОТ.StateInfo = "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ ПРИНЯТА АРЕНДАТОРОМ.";
         }
         
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override void UpdateControls()
         {
         }
 
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public override void Initialize()
         {
             base.Initialize();
         }
         
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public override void PriceAccepted(int bidder, decimal price)
         {
             base.PriceAccepted(bidder, price);
@@ -52,7 +46,6 @@ namespace Auction.Auction67
         /// Runs the base rejection handling first, then overwrites ЛОТ.StateInfo, so the text from
         /// УменьшитьШаг is what remains shown.
         /// </summary>
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public override void PriceNotAccepted()
         {
             base.PriceNotAccepted();
@@ -64,7 +57,6 @@ namespace Auction.Auction67
         /// A negative ИзменениеШагаРоста shows the warning; zero or positive clears ЛОТ.StateInfo to an
         /// empty string.
         /// </summary>
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public void УменьшитьШаг()
         {
             if (this.ЛОТ.ИзменениеШагаРоста  < 0)

@@ -1,11 +1,9 @@
 using System;
-using System.Runtime.CompilerServices;
 namespace Auction.Auction67
 {
     [System.Serializable]
     public class LotState67: LotState
     {
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override decimal GetStepValue()
         {
             // Step is 2.5% of the next bid, rounded to whole units with banker's rounding: 10000
@@ -14,7 +12,6 @@ namespace Auction.Auction67
             // A negative next bid would give a negative step, so it is clamped to zero.
             return p < 0 ? 0 : p;
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override decimal GetStartPrice()
         {
             return Lot.CurrentPrice;

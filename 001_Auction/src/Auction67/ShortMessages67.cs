@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace Auction.Auction67
 {
@@ -20,22 +19,18 @@ namespace Auction.Auction67
             get { return (Lot67)base.Lot; }
         }
 
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgNothing()
         {
             return "Заявок нет.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgBidRolledBack()
         {
             return "Заявка по лоту отклонена.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgMinimalStepValueReached()
         {
             return "ДОСТИГНУТ МИНИМАЛЬНЫЙ ШАГ РОСТА.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgLotTradeCanceled()
         {
             return "Торги по лоту сняты.";
@@ -45,50 +40,41 @@ namespace Auction.Auction67
         /// the change and {1} receives ИзменениеШагаРоста scaled by 0.001, for example 25 becomes
         /// 0.025.
         /// </summary>
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgStepValueChanged()
         {
             // Only a value strictly above zero counts as an increase; zero gets the "step reduced"
             // wording.
             return String.Format(base.GetMsgStepValueChanged(), Lot.ИзменениеШагаРоста > 0 ? "ИЗМЕНЕНЫ УСЛОВИЯ ТОРГОВ - рост увеличен. Предлагайте цену на прежних условиях." : "ИЗМЕНЕНЫ УСЛОВИЯ ТОРГОВ - шаг снижен!", Lot.ИзменениеШагаРоста * 0.001m);
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgOfferToArendator()
         {
             return "ПРЕДЛАГАЕМАЯ ВАМИ СУММА ИНВЕСТИЦИЙ ОТПРАВЛЕНА АРЕНДАТОРУ. ДОЖДИТЕСЬ ОТВЕТА АРЕНДАТОРА!";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgPriceNotAcceptedByArendator()
         {
             return "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ НЕ ПРИНЯТА АРЕНДАТОРОМ.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgPriceAcceptedByArendator()
         {
             return "ПРЕДЛОЖЕННАЯ СУММА ИНВЕСТИЦИЙ ПРИНЯТА АРЕНДАТОРОМ.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgPriceNotAccepted()
         {
             return "ПРЕДЛОЖЕННАЯ СУММА ЗА ЛОТ МЕНЬШЕ ЗАПУЩЕННОЙ.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgPriceAccepted()
         {
             return "ВНИМАНИЕ! ВЫ ПРЕДЛАГАЕТЕ ПОЛЕЗНЫЕ ИНВЕСТИЦИИ";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgNewPriceAnnounced()
         {
            return "АУКЦИОН БУДЕТ ПРОДОЛЖЕН РЕЖИМЕ ОЖИДАНИЯ ЦЕНЫ АРЕНДАТОРА.";
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgLotTradeFinished()
         {
             return "ТОРГОВ ЗАВЕРШЕН.";
         }
 
-        [MethodImpl (MethodImplOptions.NoInlining)]
         protected override string GetMsgLotTradeBegan()
         {
             return "ТОРГИ ОБЪЯВЛЕНЫ";

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Auction.AuctionWin;
-using System.Runtime.CompilerServices;
 
 namespace Auction.Auction67
 {
@@ -12,7 +11,6 @@ namespace Auction.Auction67
         /// "ИП".
         /// </summary>
         DataGridViewCheckBoxColumn ИП;
-        [MethodImpl (MethodImplOptions.NoInlining)]
         public StepAuctionStart67() : base()
         {
             ИП = new DataGridViewCheckBoxColumn();
@@ -21,7 +19,6 @@ namespace Auction.Auction67
             BiddersListGrid.CellClick += dataGridView1_CellClick;
             BiddersListGrid.CellFormatting += dataGridView1_CellFormatting;
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Clicking a checkbox leaves the cell in edit mode, so EndEdit commits the value
@@ -32,7 +29,6 @@ namespace Auction.Auction67
                 RefreshBidders();
             }
         }
-        [MethodImpl (MethodImplOptions.NoInlining)]
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0)

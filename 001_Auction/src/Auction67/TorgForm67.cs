@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 using Auction.AuctionWin;
 
@@ -21,7 +20,6 @@ namespace Auction.Auction67
         /// The step and its percent arrive together. The body is empty, so neither value is stored
         /// or shown.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SetCurrentStep(decimal value, decimal percent)
         {
         }
@@ -29,7 +27,6 @@ namespace Auction.Auction67
         /// <summary>
         /// The name and price arrive as strings, already formatted by the caller.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SetSecondPlaceBidder(string name, string price)
         {
         }

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Auction.Auction808
 {
     /// <summary>
@@ -12,19 +10,16 @@ namespace Auction.Auction808
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void PriceNotAccepted()
         {
             base.PriceNotAccepted();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void PriceAccepted(int bidder, decimal price)
         {
             base.PriceAccepted(bidder, price);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void UpdateControls()
         {
             base.UpdateControls();
@@ -34,7 +29,6 @@ namespace Auction.Auction808
         /// This is virtual so that subclasses can supply their own result text. LotControl808A
         /// overrides it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual string GetResultMessage()
         {
             return null;
@@ -43,7 +37,6 @@ namespace Auction.Auction808
         /// <summary>
         /// This is private, so it cannot be overridden, and nothing shown calls it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ShowVoteState(decimal priceLevel, int votesAgainst)
         {
         }

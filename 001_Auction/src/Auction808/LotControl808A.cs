@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Auction.Auction808
 {
     /// <summary>
@@ -11,7 +9,6 @@ namespace Auction.Auction808
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string GetResultMessage()
         {
             return null;

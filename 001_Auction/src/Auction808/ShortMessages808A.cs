@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace Auction.Auction808
 {
     /// <summary>
@@ -15,25 +13,21 @@ namespace Auction.Auction808
         /// <summary>
         /// This override also returns null, the same as the base class.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string GetMsgPriceNotAccepted()
         {
             return null;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string GetMsgPriceAccepted()
         {
             return null;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string GetMsgLotTradeFinished()
         {
             return null;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override string GetMsgLotTradeBegan()
         {
             return null;

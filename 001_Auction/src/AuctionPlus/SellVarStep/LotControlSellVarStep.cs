@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace Auction.AuctionPlus.SellVarStep
@@ -19,7 +18,6 @@ namespace Auction.AuctionPlus.SellVarStep
 
     #region SellVarStep Содержимое класса : обновление правообладателю | обновление аукциону
 
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     public void PriceNotAcceptedByArendator()
     {
       var l = (LotStateSellVarStep)_lot.LotState;
@@ -30,7 +28,6 @@ namespace Auction.AuctionPlus.SellVarStep
       ПриОбновленииСостояния();
     }
 
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     public void PriceAcceptedByArendator()
     {
       var l = (LotStateSellVarStep)_lot.LotState;
@@ -44,7 +41,6 @@ namespace Auction.AuctionPlus.SellVarStep
     /// The state starts from the lot: the start value and the running price from its start price,
     /// the step from its step, lowered one unit at a time; then the price range is announced.
     /// </summary>
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     public override void Initialize()
     {
       var l = (LotStateSellVarStep)_lot.LotState;
@@ -103,7 +99,6 @@ namespace Auction.AuctionPlus.SellVarStep
 
     #region SellVarStep Содержимое класса : ручные команды
 
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     public void УменьшитьШаг()
     {
       var l = (LotStateSellVarStep)_lot.LotState;
@@ -130,7 +125,6 @@ namespace Auction.AuctionPlus.SellVarStep
     /// <summary>
     /// The bid taken becomes the running price, and the price range is built and announced again.
     /// </summary>
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     public override void PriceAccepted(int bidder, decimal price)
     {
       base.PriceAccepted(bidder, price);
@@ -139,7 +133,6 @@ namespace Auction.AuctionPlus.SellVarStep
       ПриОбновленииЦеновогоИнтервала();
     }
 
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     public override void PriceNotAccepted()
     {
       var l = (LotStateSellVarStep)_lot.LotState;
@@ -157,7 +150,6 @@ namespace Auction.AuctionPlus.SellVarStep
 
     #region SellVarStep Содержимое класса : перегрузка методов класса (UI)
 
-    [MethodImplAttribute(MethodImplOptions.NoInlining)]
     protected override void UpdateControls()
     {
       var l = (LotStateSellVarStep)_lot.LotState;
