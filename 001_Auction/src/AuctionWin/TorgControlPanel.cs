@@ -247,7 +247,7 @@ namespace Auction.AuctionWin {
 		}
 
 		public virtual void EnableControls(bool ДляАукциона, bool ДляДействующегоПравообладателя){
-			toolStripButton2.Enabled = ДляАукциона;
+			bPriceNotAccepted.Enabled = ДляАукциона;
 			panel1.Enabled = ДляАукциона;
 		}
 
@@ -279,8 +279,8 @@ namespace Auction.AuctionWin {
 		private IContainer components;
 		private ToolStripLabel lCaption;
 		private ToolStrip toolStrip1;
-		private ToolStripButton toolStripButton1;
-		private ToolStripButton toolStripButton2;
+		private ToolStripButton bUndo;
+		private ToolStripButton bPriceNotAccepted;
 		private ToolStripButton bClose;
 		private ToolStripButton bZoomMinus;
 		private ToolStripButton bContinue;
@@ -305,8 +305,8 @@ namespace Auction.AuctionWin {
 			this.components = new Container();
 			this.toolStrip1 = new ToolStrip();
 			this.lCaption = new ToolStripLabel();
-			this.toolStripButton1 = new ToolStripButton();
-			this.toolStripButton2 = new ToolStripButton();
+			this.bUndo = new ToolStripButton();
+			this.bPriceNotAccepted = new ToolStripButton();
 			this.bClose = new ToolStripButton();
 			this.toolStrip3 = new ToolStrip();
 			this.bZoomMinus = new ToolStripButton();
@@ -323,13 +323,13 @@ namespace Auction.AuctionWin {
 			this.toolStrip1.Dock = DockStyle.Top;
 			this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
 			this.toolStrip1.LayoutStyle = ToolStripLayoutStyle.Flow;
-			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripButton1, this.toolStripButton2, this.bContinue, this.bClose, this.lCaption });
-			this.toolStripButton1.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			this.toolStripButton1.Text = "Отмена продажи";
-			this.toolStripButton1.Click += new EventHandler(this.bUndo_Click);
-			this.toolStripButton2.DisplayStyle = ToolStripItemDisplayStyle.Text;
-			this.toolStripButton2.Text = "Цена не принята";
-			this.toolStripButton2.Click += new EventHandler(this.bPriceNotAccepted_Click);
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.bUndo, this.bPriceNotAccepted, this.bContinue, this.bClose, this.lCaption });
+			this.bUndo.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.bUndo.Text = "Отмена продажи";
+			this.bUndo.Click += new EventHandler(this.bUndo_Click);
+			this.bPriceNotAccepted.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.bPriceNotAccepted.Text = "Цена не принята";
+			this.bPriceNotAccepted.Click += new EventHandler(this.bPriceNotAccepted_Click);
 			this.bContinue.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bContinue.Text = "продолжить";
 			this.bContinue.Click += new EventHandler(this.bContinue_Click);
