@@ -249,7 +249,7 @@ namespace Auction.Tests
                 Press(wizard, Keys.E);
                 Assert.IsType<StepIntro>(wizard.CurrentStep);
                 Press(wizard, Keys.P);
-                Assert.True(wizard.r.Visible);
+                Assert.True(wizard.reportSettings.Visible);
             }
         }
 

@@ -22,7 +22,7 @@ namespace Auction.AuctionWin
         /// <summary>
         /// Settings form shown by OnSettings and disposed together with this form.
         /// </summary>
-        public ReportSettings r; // Форма настроек печати
+        public ReportSettings reportSettings; // Форма настроек печати
 
         /// <summary>
         /// Background window created and shown during InitializeComponent; this form disposes it.
@@ -202,7 +202,7 @@ namespace Auction.AuctionWin
         {
             // The settings form is made once in InitializeComponent and only shown here, so the
             // values entered in it live on between calls.
-            r.Visible = true;
+            reportSettings.Visible = true;
         }
 
         private void AuctionWizard_FormClosed(object sender, FormClosedEventArgs e)
@@ -259,8 +259,8 @@ namespace Auction.AuctionWin
                 {
                     components.Dispose();
                 }
-                if(r!=null)
-                    r.Dispose();
+                if(reportSettings!=null)
+                    reportSettings.Dispose();
 
                 if (backWnd != null)
                 {
@@ -293,7 +293,7 @@ namespace Auction.AuctionWin
            
             this.backWnd = new Background();
             this.Name = "AuctionWizard";
-            this.r = new ReportSettings();
+            this.reportSettings = new ReportSettings();
            
             ClientSize = new Size(800,700);
             BackColor = System.Drawing.Color.Transparent;
