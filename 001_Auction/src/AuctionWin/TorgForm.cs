@@ -26,7 +26,7 @@ namespace Auction.AuctionWin
         /// <summary>
         /// Holds the last value passed to SetMinPrice; the base form only stores it.
         /// </summary>
-        private decimal _minRegPrcVTorgah;
+        private decimal _minPrice;
         private string _formName;
         private IContainer components;
 
@@ -121,7 +121,7 @@ namespace Auction.AuctionWin
         public virtual void SetStartPrice(decimal value) { }
         public virtual void SetMinPrice(decimal value)
         {
-            _minRegPrcVTorgah = value;
+            _minPrice = value;
             // Writes a zero percentage (0 formatted as "P1" in MyApp.CI) to the label. The label
             // stays hidden unless a subclass shows it.
             LfirstStepPercentLabel.Text = 0.ToString("P1", MyApp.CI);
