@@ -15,12 +15,10 @@ namespace Auction.Auction585 {
 		private const string кнопкаВвЦенуВручную = "Ввести вручную...";
 		#endregion
 
-		// ReSharper disable once IdentifierTypo
-		private List<ToolStripSplitButton> tabCts;
-		private decimal fieldswitch;
+		private List<ToolStripSplitButton> priceButtons;
 
 		public TorgControlPanel585(TorgView view, LotControl control) : base(view, control){
-			tabCts = new List<ToolStripSplitButton>();
+			priceButtons = new List<ToolStripSplitButton>();
 			toolStrip2.Items.Add(new ToolStripButton(кнопкаВвЦенуВручную, null, bEnterPrice_Click));
 		}
 
@@ -42,9 +40,9 @@ namespace Auction.Auction585 {
 		/// Removes the additional prices' buttons.
 		/// </summary>
 		public override void ResetConrol(){
-			foreach (ToolStripSplitButton button in tabCts)
+			foreach (ToolStripSplitButton button in priceButtons)
 				toolStrip2.Items.Remove(button);
-			tabCts.Clear();
+			priceButtons.Clear();
 		}
 		#endregion
 
@@ -59,7 +57,7 @@ namespace Auction.Auction585 {
 			foreach (decimal price in prices){
 				ToolStripSplitButton button = new ToolStripSplitButton(Utils.FormatMoney(price, _view.Lot.Currency));
 				button.ButtonClick += delegate { AcceptPrice(price); };
-				tabCts.Add(button);
+				priceButtons.Add(button);
 				toolStrip2.Items.Add(button);
 			}
 		}
