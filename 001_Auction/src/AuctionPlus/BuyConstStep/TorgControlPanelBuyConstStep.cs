@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using Auction.AuctionWin;
 
@@ -11,8 +10,6 @@ namespace Auction.AuctionPlus.BuyConstStep
     public class TorgControlPanelBuyConstStep : TorgControlPanel
     {
         private const string IMPUT_BY_HAND = "Ввести вручную...";
-        private List<ToolStripSplitButton> splitButtonsList;
-        decimal privateStepValue;
 
         public TorgControlPanelBuyConstStep(TorgView view, LotControl control) : base(view, control)
         {

@@ -15,7 +15,6 @@ namespace Auction.AuctionPlus.SellConstStep {
         const string manual = "Ввести вручную...";
 
         List<ToolStripSplitButton> btnBids = new List<ToolStripSplitButton>();
-        decimal step = 0;
 
         /// <summary>
         /// Buttons of the Dutch phase, whose action no code names: shown on the Dutch panel only.
