@@ -16,10 +16,10 @@ namespace Auction.Auction67
             ИП = new DataGridViewCheckBoxColumn();
             ИП.Name = "ИП";
             BiddersListGrid.Columns.Add(ИП);
-            BiddersListGrid.CellClick += dataGridView1_CellClick;
-            BiddersListGrid.CellFormatting += dataGridView1_CellFormatting;
+            BiddersListGrid.CellClick += BiddersListGrid_CellClick;
+            BiddersListGrid.CellFormatting += BiddersListGrid_CellFormatting;
         }
-        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void BiddersListGrid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Clicking a checkbox leaves the cell in edit mode, so EndEdit commits the value
             // before RefreshBidders reads the grid state.
@@ -29,7 +29,7 @@ namespace Auction.Auction67
                 RefreshBidders();
             }
         }
-        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        private void BiddersListGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0)
                 return;
