@@ -219,7 +219,7 @@ namespace Auction
                 SetCurrentPrice(_lot.CurrentPrice);
                 SetCurrentStep(_lot.CurrentStep, _lot.ChangeStep);
 
-                AddBiddersListItem(((decimal)la.Price.FirstDigitsAfterPoint()).ToString(MyApp.CI));
+                AddBiddersListItem(la.Price.FirstDigitsAfterPoint().ToString(MyApp.CI));
 
                 _logMessages += String.Format(" {0} - {1} {2}\n",
                     la.DateTime.ToString("HH:mm:ss"), Lot.GetFirstBidderDesription(la.FirstBidder), Utils.FormatMoney(la.Price, _lot.Currency));

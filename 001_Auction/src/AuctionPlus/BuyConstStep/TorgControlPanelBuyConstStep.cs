@@ -38,8 +38,7 @@ namespace Auction.AuctionPlus.BuyConstStep
         {
             using (EnterPrice dialog = new EnterPrice())
             {
-                DialogResult result = dialog.ShowDialog(this);
-                if (result == DialogResult.OK)
+                if (dialog.ShowDialog(this) == DialogResult.OK)
                     AcceptPrice(dialog.fPrice.Value);
             }
         }

@@ -219,8 +219,7 @@ namespace Auction.AuctionPlus.BuyVarStep
     {
       // The cast throws InvalidCastException unless the control came from GetLotControl of this
       // factory.
-      var lotControlV = (LotControlBuyVarStep) control;
-      return new TorgControlPanelBuyVarStep(view, lotControlV);
+      return new TorgControlPanelBuyVarStep(view, (LotControlBuyVarStep) control);
     }
 
     /// <summary>

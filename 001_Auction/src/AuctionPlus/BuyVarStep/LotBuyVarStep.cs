@@ -71,8 +71,7 @@ namespace Auction.AuctionPlus.BuyVarStep
       foreach (var splitBidder in splitBidders)
         bidders.Add(Convert.ToInt32(splitBidder));
               
-      var lot = new LotBuyVarStep(lotName, startPrice, bidders);
-      return lot;
+      return new LotBuyVarStep(lotName, startPrice, bidders);
     }
 
     public LotBuyVarStep(string lotName, decimal startPrice, List<int> bidders)

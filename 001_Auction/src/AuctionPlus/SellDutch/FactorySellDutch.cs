@@ -46,7 +46,7 @@ namespace Auction.AuctionPlus.SellDutch {
         /// against it.
         /// </summary>
         override public byte ProgId() {
-            return (byte)8;
+            return 8;
         }
         override public string НазваниеПрограммы() {
             return "Аукцион Plus - голландский + прямой" ;
@@ -213,8 +213,7 @@ namespace Auction.AuctionPlus.SellDutch {
         /// Each state value gets its own LotState class, each wrapping the same lot instance.
         /// </summary>
         override public LotState GetLotState(Lot lot) {
-			LotSellDutch lotSellDutch = (lot as SellDutch.LotSellDutch);
-            switch (lotSellDutch.LotState2) {
+            switch ((lot as SellDutch.LotSellDutch).LotState2) {
                 case LotState2Enum.shtrafDone:
 					return new LotStateSellDutchShtrafDone();
                 case LotState2Enum.bidsDone:
