@@ -120,28 +120,28 @@ namespace StatementStatus
             // Back is hidden, so this step can only be left forward through buttonNext.
             buttonPrev.Visible = false;
         }
-        private void OnNextClick(object c, EventArgs d)
+        private void OnNextClick(object sender, EventArgs e)
         {
         }
-        private void OnPopup(object c, PopupEventArgs d)
+        private void OnPopup(object sender, PopupEventArgs e)
         {
         }
-        private void OnFirstCancel(object c, CancelEventArgs d)
+        private void OnFirstCancel(object sender, CancelEventArgs e)
         {
         }
-        private void OnFirstEvent(object c, EventArgs d)
+        private void OnFirstEvent(object sender, EventArgs e)
         {
         }
-        private void OnSecondEvent(object c, EventArgs d)
+        private void OnSecondEvent(object sender, EventArgs e)
         {
         }
-        private void OnSecondCancel(object c, CancelEventArgs d)
+        private void OnSecondCancel(object sender, CancelEventArgs e)
         {
         }
-        private void OnThirdEvent(object c, EventArgs d)
+        private void OnThirdEvent(object sender, EventArgs e)
         {
         }
-        private void OnThirdCancel(object c, CancelEventArgs d)
+        private void OnThirdCancel(object sender, CancelEventArgs e)
         {
         }
     }
@@ -215,10 +215,10 @@ namespace Auction.AuctionPlus.SellDutch
             dataGridView.Columns.Add(columnRegisteredLots);
             this.Controls.Add(dataGridView);
         }
-        private void OnCellToolTipTextNeeded(object c, DataGridViewCellToolTipTextNeededEventArgs d)
+        private void OnCellToolTipTextNeeded(object sender, DataGridViewCellToolTipTextNeededEventArgs e)
         {
         }
-        private void OnCellValidating(object c, DataGridViewCellValidatingEventArgs d)
+        private void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
         }
     }
@@ -299,8 +299,8 @@ namespace Auction.AuctionPlus.SellDutch
         {
             yesNoPanel = new YesNoPanel { Dock = DockStyle.Right, Width = 230 };
             yesNoPanel.toolStripCA.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
-            yesNoPanel.bAgree.Click += new EventHandler(this.OnFirstButtonClick);
-            yesNoPanel.bDisAgree.Click += new EventHandler(this.OnSecondButtonClick);
+            yesNoPanel.bAgree.Click += new EventHandler(this.bAgree_Click);
+            yesNoPanel.bDisAgree.Click += new EventHandler(this.bDisAgree_Click);
             Controls.Add(yesNoPanel);
             Width += yesNoPanel.Width;
             tsButtonSetStep.Visible = tsButtonSetMinCost.Visible = tsButtonSetCurCost.Visible = tsButtonBeforeEnd.Visible = tsButtonFallOut.Visible = true;
@@ -308,7 +308,7 @@ namespace Auction.AuctionPlus.SellDutch
         /// <summary>
         /// The bids are done: the lot goes on with the fixed-step form and panel.
         /// </summary>
-        private void OnFirstButtonClick(object c, EventArgs d)
+        private void bAgree_Click(object sender, EventArgs e)
         {
             ((LotSellDutch)_view.Lot).LotState2 = LotState2Enum.bidsDone;
             _view.ChangePhase();
@@ -316,7 +316,7 @@ namespace Auction.AuctionPlus.SellDutch
         /// <summary>
         /// The penalty is settled: the lot goes on with the fixed-step form and panel.
         /// </summary>
-        private void OnSecondButtonClick(object c, EventArgs d)
+        private void bDisAgree_Click(object sender, EventArgs e)
         {
             ((LotSellDutch)_view.Lot).LotState2 = LotState2Enum.shtrafDone;
             _view.ChangePhase();
