@@ -46,8 +46,8 @@ namespace Auction.AuctionPlus.SellConstStep {
                 tsTextBoxBid, tsButtonAccept, tsButtonCancel, new ToolStripDropDownButton("Ставки") { DropDown = tsBiddersList } });
             for (int i = 0; i < 5; i++) {
                 ToolStripSplitButton button = new ToolStripSplitButton { Visible = false };
-                button.ButtonClick += delegate { AcceptPrice(decimal.Parse(chcekCost(button.Text), MyApp.CI)); };
-                button.DropDownItems.Add(manual, null, delegate { tsTextBoxBid.Text = chcekCost(button.Text); });
+                button.ButtonClick += delegate { AcceptPrice(decimal.Parse(PlainCost(button.Text), MyApp.CI)); };
+                button.DropDownItems.Add(manual, null, delegate { tsTextBoxBid.Text = PlainCost(button.Text); });
                 btnBids.Add(button);
                 toolStrip2.Items.Add(button);
             }
@@ -56,7 +56,7 @@ namespace Auction.AuctionPlus.SellConstStep {
         /// <summary>
         /// A price text as the plain number the bid box takes: "1 200,00 руб." gives "1200,00".
         /// </summary>
-        private static string chcekCost(string cost) {
+        private static string PlainCost(string cost) {
             return new string(cost.Where(c => char.IsDigit(c) || c == ',').ToArray());
         }
 
@@ -90,13 +90,13 @@ namespace Auction.AuctionPlus.SellConstStep {
                 btnBids[i].Visible = false;
         }
         /// <summary>
-        /// Choosing a bidder from the drop-down copies its text, passed through chcekCost, into the
+        /// Choosing a bidder from the drop-down copies its text, passed through PlainCost, into the
         /// bid box. The lambda captures this item, so each menu entry fills in its own text.
         /// </summary>
         override public void AddBiddersListItem(string value) {
             ToolStripMenuItem item = new ToolStripMenuItem(value);
-            item.Click += new EventHandler(delegate(object c, EventArgs d) {
-                tsTextBoxBid.Text = chcekCost(item.Text);
+            item.Click += new EventHandler(delegate(object sender, EventArgs e) {
+                tsTextBoxBid.Text = PlainCost(item.Text);
             });
             tsBiddersList.Items.Add(item);
         }
