@@ -16,16 +16,16 @@ namespace Auction.AuctionPlus.SellDutch {
         public static string startPriceToolTip;
         
         /// <summary>
-        /// The tooltip texts are set once, when the type is first used, from the numeric keys
-        /// passed to ExchangeModelName.
-        /// </summary>
-        /// <summary>
         /// The hidden text numbered n, from the program's string store.
         /// </summary>
         public static string ExchangeModelName(int n) {
             return f.ax.bgw(n);
         }
 
+        /// <summary>
+        /// The tooltip texts are set once, when the type is first used, from the numeric keys
+        /// passed to ExchangeModelName.
+        /// </summary>
         static FactorySellDutch() {
 			nameToolTip = FactorySellDutch.ExchangeModelName(6560);
 			firstStepToolTip = FactorySellDutch.ExchangeModelName(6564);
