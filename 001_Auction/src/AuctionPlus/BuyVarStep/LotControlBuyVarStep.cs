@@ -136,11 +136,11 @@ namespace Auction.AuctionPlus.BuyVarStep
         if (lot.State == LotStateEnum.End)
           lb8Result.Text = "-1";
       }
-      catch (NullReferenceException ob)
+      catch (NullReferenceException exception)
       {
         // A null lot or view during refresh is logged instead of thrown, leaving the labels as
         // they were.
-        DebugLogTemp.CacthException(ob);
+        DebugLogTemp.CacthException(exception);
       }
     }
     #endregion
