@@ -285,10 +285,10 @@ namespace Auction.AuctionPlus.BuyConstStep
 
     public override LotControl GetLotControl(Lot lot)
     {
-      var _lot = lot as LotBuyConstStep;
+      var lotBuyConstStep = lot as LotBuyConstStep;
       // Fails early with a message when a lot of another mode reaches this factory.
-      if (_lot == null) throw new Exception("ошибка Lot BuyConstStep.LotControl");
-      return new LotControlBuyConstStep(_lot);
+      if (lotBuyConstStep == null) throw new Exception("ошибка Lot BuyConstStep.LotControl");
+      return new LotControlBuyConstStep(lotBuyConstStep);
     }
 
     public override TorgControlPanel GetTorgControlPanel(TorgView view, LotControl control)
